@@ -1,0 +1,92 @@
+/// <summary>
+/// Complex number whose real and imaginary parts are fractions; the parts are held by reference,
+/// not copied.
+/// </summary>
+internal class Complexe {
+    private Rationnel Freel;
+    private Rationnel Fimag;
+    public Complexe(Rationnel x, Rationnel y) {
+        Reel = x;
+        Imag = y;
+    }
+    public Complexe(int x1, int y1, int x2, int y2) {
+        try {
+            Reel = new Rationnel(x1, y1);
+            Imag = new Rationnel(x2, y2);
+        } catch (rationnelException a) {
+            // The method that threw tells a failed reduction apart from another zero-denominator
+            // error, and each case gets its own message.
+            if (a.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
+            throw new complexeException("Impossible d'affecter un rationnel à dénominateur 0.");
+        }
+    }
+    public virtual Rationnel Reel {
+        get {
+            return Freel;
+        }
+        set {
+            Freel = value;
+        }
+    }
+    public virtual Rationnel Imag {
+        get {
+            return Fimag;
+        }
+        set {
+            Fimag = value;
+        }
+    }
+    public override string ToString() {
+        return Freel.ToString() + " +i " + Fimag.ToString();
+    }
+    public static Complexe operator +(Complexe a, Complexe b) {
+        Rationnel c, d, e, f, g, h;
+        try {
+            c = a.Reel;
+            d = a.Imag;
+            e = b.Reel;
+            f = b.Imag;
+            g = c + e;
+            h = d + f;
+        } catch (rationnelException i) {
+            if (i.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
+            throw new complexeException("Impossible d'affecter un rationnel à dénominateur 0.");
+        }
+        return new Complexe(g, h);
+    }
+    public static Complexe operator -(Complexe a, Complexe b) {
+        Rationnel c, d, e, f, g, h;
+        try {
+            c = a.Reel;
+            d = a.Imag;
+            e = b.Reel;
+            f = b.Imag;
+            g = c - e;
+            h = d - f;
+        } catch (rationnelException i) {
+            if (i.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
+            throw new complexeException("Impossible d'affecter un rationnel à dénominateur 0.");
+        }
+        return new Complexe(g, h);
+    }
+    /// <summary>
+    /// (c + di)(e + fi) = (ce - df) + (cf + ed)i; with z1 = 4/5 + 2/3 i and z2 = 3/5 + 3/4 i this
+    /// gives -2/75 + 1 i.
+    /// </summary>
+    public static Complexe operator *(Complexe a, Complexe b) {
+        Rationnel c, d, e, f, g, h;
+        try {
+            c = a.Reel;
+            d = a.Imag;
+            e = b.Reel;
+            f = b.Imag;
+            // The operands are reduced in place as they are used, so both inputs may change.
+            g = c * e - d * f;
+            h = c * f + e * d;
+        } catch (rationnelException i) {
+            if (i.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
+            throw new complexeException("Impossible d'affecter un rationnel à dénominateur 0.");
+        }
+        return new Complexe(g, h);
+    }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Raised for a zero denominator in a fraction.
+/// </summary>
+internal class rationnelException : System.Exception {
+    public rationnelException(string mess) : base(mess) {
+    }
+}
