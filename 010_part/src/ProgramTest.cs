@@ -1,3 +1,4 @@
+using zenletix;
 internal class ProgramTest {
     /// <summary>
     /// 12/15 and 6/9 are printed reduced as 4/5 and 2/3, which shows that construction normalises

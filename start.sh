@@ -1,0 +1,15 @@
+#!/usr/bin/env bash
+# Démarre un programme de la suite depuis son propre dossier : ./start.sh 026
+# Compile la partie au besoin ; ouvre un affichage Xvfb s'il n'y en a pas.
+cd "$(dirname "$0")"
+projet=$(ls "$1"_*/*.csproj 2>/dev/null | head -1)
+[ -n "$projet" ] || { echo "partie inconnue : $1" >&2; exit 2; }
+shift
+dotnet build "$projet" -nologo -v q -clp:ErrorsOnly || exit 1
+nom=$(basename "$projet" .csproj)
+cd "$(dirname "$projet")/bin/Debug/net48" || exit 1
+export MONO_IOMAP=all
+lanceur=mono
+[ -x "$nom" ] && lanceur="./$nom"   # copie de mono au nom du programme (NomDeProcessus)
+if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a "$lanceur" "$nom.exe" "$@"; fi
+exec "$lanceur" "$nom.exe" "$@"

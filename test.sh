@@ -1,0 +1,19 @@
+#!/usr/bin/env bash
+# Compile toute la suite, puis lance les tests xunit sous Mono et Xvfb.
+# Dernière ligne : "N passed, N failed" ; code de sortie non nul si un test échoue ou si aucun n'a tourné.
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build Suite.slnx -nologo -v q -clp:ErrorsOnly || exit 1
+paquets=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+journal=$(mktemp)
+xvfb-run -a mono "$paquets/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+    tests/bin/Debug/net48/Tests.dll -appdomains denied -parallel none "$@" 2>&1 | tee "$journal"
+ligne=$(grep -E "Total: [0-9]+" "$journal" | tail -1)
+total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$ligne")
+echecs=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$ligne")
+erreurs=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$ligne")
+ignores=$(sed -E 's/.*Skipped: ([0-9]+).*/\1/' <<<"$ligne")
+rm -f "$journal"
+total=${total:-0}; echecs=$((${echecs:-0} + ${erreurs:-0})); ignores=${ignores:-0}
+echo "$((total - echecs - ignores)) passed, $echecs failed"
+[ "$total" -gt 0 ] && [ "$echecs" -eq 0 ]
