@@ -6,8 +6,9 @@ export MONO_IOMAP=all
 dotnet build Suite.slnx -nologo -v q -clp:ErrorsOnly || exit 1
 paquets=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 journal=$(mktemp)
-xvfb-run -a mono "$paquets/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-    tests/bin/Debug/net48/Tests.dll -appdomains denied -parallel none "$@" 2>&1 | tee "$journal"
+# Les tests tournent depuis le dossier de sortie, comme chaque programme depuis le sien.
+cd tests/bin/Debug/net48 || exit 1
+xvfb-run -a mono "$paquets/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -appdomains denied -parallel none "$@" 2>&1 | tee "$journal"
 ligne=$(grep -E "Total: [0-9]+" "$journal" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$ligne")
 echecs=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$ligne")

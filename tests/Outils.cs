@@ -68,9 +68,10 @@ static class Outils
 
     /// <summary>
     /// Exécute l'action ; chaque MessageBox qu'elle ouvre est fermée par une minuterie (sous Mono,
-    /// c'est une Form d'Application.OpenForms). Rend les textes des boîtes fermées.
+    /// c'est une Form d'Application.OpenForms), et chaque autre dialogue modal est confié à saisir.
+    /// Rend les textes des boîtes fermées.
     /// </summary>
-    public static List<string> FermerBoites(Action action)
+    public static List<string> FermerBoites(Action action, Action<Form> saisir = null)
     {
         List<string> textes = new List<string>();
         Timer minuterie = new Timer();
@@ -83,6 +84,8 @@ static class Outils
                     textes.Add(Champ<string>(f, "msgbox_text"));
                     f.Close();
                 }
+                else if (saisir != null && f.Modal && f.Visible)
+                    saisir(f);
         };
         minuterie.Start();
         try { action(); }
