@@ -17,7 +17,7 @@ static class Outils
 
     public static object Creer(string assemblage, string nom, params object[] args)
     {
-        return Activator.CreateInstance(Type(assemblage, nom), Tout, null, args, null);
+        return Activator.CreateInstance(Type(assemblage, nom), Tout & ~BindingFlags.Static, null, args, null);
     }
 
     /// <summary>Appelle une méthode d'instance, ou statique quand cible est un Type.</summary>
