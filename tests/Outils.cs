@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -107,5 +108,31 @@ static class Outils
         object e = m.GetParameters()[1].ParameterType == typeof(MouseEventArgs)
             ? new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) : EventArgs.Empty;
         Appeler(forme, gestionnaire, source, e);
+    }
+
+    /// <summary>
+    /// Lance deux copies d'un programme à instance unique comme start.sh (copie de mono à son nom,
+    /// depuis son dossier), en processus enfants : la deuxième doit arrêter la première.
+    /// </summary>
+    public static void DeuxiemeCopieArreteLaPremiere(string partie, string nom)
+    {
+        string dossier = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Outils).Assembly.Location),
+            "../../../../" + partie + "/bin/Debug/net48"));
+        ProcessStartInfo info = new ProcessStartInfo(Path.Combine(dossier, nom), nom + ".exe") { UseShellExecute = false };
+        info.WorkingDirectory = dossier;
+        Process premier = Process.Start(info);
+        Process second = null;
+        try
+        {
+            Xunit.Assert.False(premier.WaitForExit(4000));   // la fenêtre reste ouverte
+            second = Process.Start(info);
+            Xunit.Assert.True(premier.WaitForExit(15000));
+            Xunit.Assert.False(second.WaitForExit(2000));
+        }
+        finally
+        {
+            if (!premier.HasExited) premier.Kill();
+            if (second != null && !second.HasExited) second.Kill();
+        }
     }
 }

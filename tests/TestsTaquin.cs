@@ -1,5 +1,3 @@
-using System.Diagnostics;
-using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -90,24 +88,6 @@ public class TestsTaquin
     [Fact]
     public void UneDeuxiemeCopieDuLanceurArreteLaPremiere()
     {
-        // Lancé comme par start.sh : la copie de mono au nom du programme, depuis son dossier.
-        string dossier = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(TestsTaquin).Assembly.Location),
-            "../../../../001_zenletix/bin/Debug/net48"));
-        ProcessStartInfo info = new ProcessStartInfo(Path.Combine(dossier, "Lanceur"), "Lanceur.exe") { UseShellExecute = false };
-        info.WorkingDirectory = dossier;
-        Process premier = Process.Start(info);
-        Process second = null;
-        try
-        {
-            Assert.False(premier.WaitForExit(4000));   // la fenêtre reste ouverte
-            second = Process.Start(info);
-            Assert.True(premier.WaitForExit(15000));
-            Assert.False(second.WaitForExit(2000));
-        }
-        finally
-        {
-            if (!premier.HasExited) premier.Kill();
-            if (second != null && !second.HasExited) second.Kill();
-        }
+        Outils.DeuxiemeCopieArreteLaPremiere("001_zenletix", "Lanceur");
     }
 }
