@@ -7,6 +7,9 @@ projet=$(ls "$1"_*/*.csproj 2>/dev/null | head -1)
 shift
 dotnet build "$projet" -nologo -v q -clp:ErrorsOnly || exit 1
 nom=$(basename "$projet" .csproj)
+# Les parties 005 et 022 lisent une base SQL Server : la doublure de stubs/sqlserver la sert.
+export NTLM_USER_FILE="$PWD/stubs/sqlserver/ntlm_user"
+case "$projet" in 005_*|022_*) stubs/sqlserver/demarrer.sh || exit 1 ;; esac
 cd "$(dirname "$projet")/bin/Debug/net48" || exit 1
 export MONO_IOMAP=all
 lanceur=mono

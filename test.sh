@@ -4,6 +4,11 @@
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build Suite.slnx -nologo -v q -clp:ErrorsOnly || exit 1
+# Doublure SQL Server pour 005 et 022 : démarrée ici si elle ne tourne pas, arrêtée à la fin.
+export NTLM_USER_FILE="$PWD/stubs/sqlserver/ntlm_user"
+etat_sql=$(stubs/sqlserver/demarrer.sh) || exit 1
+pid_sql="$PWD/stubs/sqlserver/serveur.pid"
+[ "$etat_sql" = "démarrée" ] && trap 'kill $(cat "$pid_sql") 2>/dev/null' EXIT
 paquets=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 journal=$(mktemp)
 # Les tests tournent depuis le dossier de sortie, comme chaque programme depuis le sien.

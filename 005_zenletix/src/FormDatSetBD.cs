@@ -179,6 +179,7 @@ namespace zenletix
             this.MaximizeBox = false;
             this.Name = "FormDatSetBD";
             this.Text = "DataGridView - DataSet : lecture et écriture dans une BD";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
