@@ -9,11 +9,10 @@ export NTLM_USER_FILE="$PWD/stubs/sqlserver/ntlm_user"
 etat_sql=$(stubs/sqlserver/demarrer.sh) || exit 1
 pid_sql="$PWD/stubs/sqlserver/serveur.pid"
 [ "$etat_sql" = "démarrée" ] && trap 'kill $(cat "$pid_sql") 2>/dev/null' EXIT
-paquets=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 journal=$(mktemp)
 # Les tests tournent depuis le dossier de sortie, comme chaque programme depuis le sien.
 cd tests/bin/Debug/net48 || exit 1
-xvfb-run -a mono "$paquets/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -appdomains denied -parallel none "$@" 2>&1 | tee "$journal"
+xvfb-run -a mono xunit.console.exe Tests.dll -appdomains denied -parallel none "$@" 2>&1 | tee "$journal"
 ligne=$(grep -E "Total: [0-9]+" "$journal" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$ligne")
 echecs=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$ligne")

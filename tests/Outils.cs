@@ -69,12 +69,14 @@ static class Outils
 
     /// <summary>
     /// Exécute l'action ; chaque MessageBox qu'elle ouvre est fermée par une minuterie (sous Mono,
-    /// c'est une Form d'Application.OpenForms), et chaque autre dialogue modal est confié à saisir.
+    /// c'est une Form d'Application.OpenForms), et chaque autre fenêtre ouverte pendant l'action est
+    /// confiée à saisir.
     /// Rend les textes des boîtes fermées.
     /// </summary>
     public static List<string> FermerBoites(Action action, Action<Form> saisir = null)
     {
         List<string> textes = new List<string>();
+        List<Form> avant = new List<Form>(EnumererFormes());
         Timer minuterie = new Timer();
         minuterie.Interval = 100;
         minuterie.Tick += delegate
@@ -85,8 +87,11 @@ static class Outils
                     textes.Add(Champ<string>(f, "msgbox_text"));
                     f.Close();
                 }
-                else if (saisir != null && f.Modal && f.Visible)
+                else if (saisir != null && f.Visible && !avant.Contains(f))
+                {
+                    avant.Add(f);   // une seule fois par fenêtre, même si saisir ouvre une boîte
                     saisir(f);
+                }
         };
         minuterie.Start();
         try { action(); }
