@@ -178,7 +178,7 @@ public class TestsComparateur
     }
 
     // les littéraux de chaîne du code de la fiche, lus dans son IL
-    static IEnumerable<string> Litteraux(Type t)
+    internal static IEnumerable<string> Litteraux(Type t)
     {
         foreach (var m in t.GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly))
         {

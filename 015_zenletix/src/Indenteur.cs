@@ -24,7 +24,7 @@ namespace zenletix
         private String                  LettreChiffre;         //est un union des chaines ci-dessus
         
         //initialisations 
-        public  String                  NomFichierLang = @"Langages\Cs.txt";
+        public  String                  NomFichierLang = @"Langages/Cs.txt";
         
         private Boolean                 PartDeclaration;
         private Boolean                 AcceptIndent;

@@ -371,7 +371,6 @@ namespace zenletix
         #endregion CONSTRUCTION WinFormEdiCompile & gestionnaire d'incidents
 
         #region FONCTIONS D'ECRITURE HTML DE RICHTEXTBX
-        private FormRad radForm = null;
         bool isIncident = false;    // est à true s'il y a un incident dans le IDE
         /// <summary>
         /// est à true s'il y a une demande de numérotation de l'éditeur
