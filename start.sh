@@ -10,6 +10,7 @@ nom=$(basename "$projet" .csproj)
 # Les parties 005 et 022 lisent une base SQL Server : la doublure de stubs/sqlserver la sert.
 export NTLM_USER_FILE="$PWD/stubs/sqlserver/ntlm_user"
 case "$projet" in 005_*|022_*) stubs/sqlserver/demarrer.sh || exit 1 ;; esac
+export PATH="$PWD/stubs/ildasm:$PATH"   # ildasm de l'exerciseur (015)
 cd "$(dirname "$projet")/bin/Debug/net48" || exit 1
 export MONO_IOMAP=all
 lanceur=mono

@@ -3,6 +3,7 @@
 # Dernière ligne : "N passed, N failed" ; code de sortie non nul si un test échoue ou si aucun n'a tourné.
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+export PATH="$PWD/stubs/ildasm:$PATH"   # ildasm de l'exerciseur (015)
 dotnet build Suite.slnx -nologo -v q -clp:ErrorsOnly || exit 1
 # Doublure SQL Server pour 005 et 022 : démarrée ici si elle ne tourne pas, arrêtée à la fin.
 export NTLM_USER_FILE="$PWD/stubs/sqlserver/ntlm_user"

@@ -561,6 +561,7 @@ namespace zenletix
 			Appliexec.StartInfo.UseShellExecute=false;
 			Appliexec.StartInfo.RedirectStandardOutput =false;
 			Appliexec.Exited += new EventHandler(ExitProcessSans);
+			Appliexec.EnableRaisingEvents = true;
 			Appliexec.StartInfo.CreateNoWindow = false;
 			
 			Appliexec.Start();

@@ -874,7 +874,7 @@ namespace zenletix
             // Student programs can use only types from these assemblies. Adding a namespace
             // requires adding its DLL here.
             string[] erefs = { "System.dll", "mscorlib.dll",
-            "System.Data.dll", "System.XML.dll", "System.Drawing.dll",
+            "System.Data.dll", "System.Xml.dll", "System.Drawing.dll",
             "System.Core.dll", "System.Xml.Linq.dll", "System.Windows.Forms.dll"
             };
             // [CODEDOM]  Générer les paramètres d'exécution du compilateur
@@ -938,6 +938,7 @@ namespace zenletix
             // On désassemble l'image code exe en code MSIL
             Process pc = new Process();
             string NomMSIL = buildNomMSIL(nomFichier);
+            pc.StartInfo.FileName = "ildasm";
             // Both paths are quoted so folders containing spaces reach the tool as single
             // arguments.
             pc.StartInfo.Arguments =
