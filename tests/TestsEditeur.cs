@@ -35,4 +35,85 @@ public class TestsEditeur
             Assert.Contains("Main", il);
         }
     }
+
+    static void Compiler(Form editeur, string source)
+    {
+        Texte(editeur).Text = source;
+        Outils.Champ<ToolStripButton>(editeur, "toolStripButtonCompile").PerformClick();
+    }
+
+    [Fact]
+    public void UnProgrammeJusteSExecute()
+    {
+        File.Delete("lance.txt");
+        using (Form shell = TestsExerciseur.Ouvrir())
+        {
+            Form editeur = Editeur(shell);
+            Compiler(editeur, "class Programme {\n    static void Main() {\n        System.Threading.Thread.Sleep(500);\n        System.IO.File.WriteAllText(\"lance.txt\", \"lancé\");\n    }\n}\n");
+            Assert.Contains(">> Aucune erreur signalée.", Erreurs(editeur));
+            Outils.Champ<ToolStripMenuItem>(editeur, "execsansinfosToolStripMenuItem").PerformClick();
+            Assert.Equal("lancé", File.ReadAllText("lance.txt"));
+            Assert.StartsWith("Processus principal id = ", Erreurs(editeur)[0]);
+            Assert.False(Outils.Champ<ToolStripMenuItem>(editeur, "execavecinfosToolStripMenuItem").Enabled);
+        }
+    }
+
+    [Fact]
+    public void UnProgrammeFauxListeSesErreursEtLeDoubleClicSelectionneLaLigne()
+    {
+        using (Form shell = TestsExerciseur.Ouvrir())
+        {
+            Form editeur = Editeur(shell);
+            Compiler(editeur, "class Programme {\n    static void Main() {\n        int x = ;\n    }\n}\n");
+            Assert.False(Outils.Champ<ToolStripItem>(editeur, "toolStripButtonExec").Enabled);
+            ListBox liste = Outils.Champ<ListBox>(editeur, "listBoxErr");
+            int i = Erreurs(editeur).FindIndex(l => l.StartsWith("Ligne n°3 : "));
+            Assert.True(i > 0);
+            Assert.Contains("Ligne n° 3 : ", File.ReadAllText(Path.Combine(Application.StartupPath, "Exec", "erreurscompilation.txt")));
+            liste.SelectedIndex = i;
+            Outils.Appeler(editeur, "listBoxErr_DoubleClick", liste, EventArgs.Empty);
+            Assert.Equal("        int x = ;", Texte(editeur).SelectedText);
+        }
+    }
+
+    [Fact]
+    public void UnPlantageActiveLExecutionAvecInfosQuiEcritErreurExec()
+    {
+        using (Form shell = TestsExerciseur.Ouvrir())
+        {
+            Form editeur = Editeur(shell);
+            Compiler(editeur, "class Programme {\n    static void Main() {\n        System.Threading.Thread.Sleep(300);\n        throw new System.InvalidOperationException(\"boum\");\n    }\n}\n");
+            ToolStripMenuItem avecInfos = Outils.Champ<ToolStripMenuItem>(editeur, "execavecinfosToolStripMenuItem");
+            Outils.Champ<ToolStripMenuItem>(editeur, "execsansinfosToolStripMenuItem").PerformClick();
+            for (int n = 0; n < 50 && !avecInfos.Enabled; n++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+            Assert.True(avecInfos.Enabled);
+            List<string> boites = Outils.FermerBoites(() => avecInfos.PerformClick());
+            Assert.Single(boites);
+            Assert.Contains("boum", boites[0]);
+            Assert.Contains("boum", File.ReadAllText(Path.Combine(Application.StartupPath, "Exec", "erreurExec.txt")));
+        }
+    }
+
+    [Fact]
+    public void InspecterDemarreLInspecteurSurLeProgrammeCompile()
+    {
+        using (Form shell = TestsExerciseur.Ouvrir())
+        {
+            Form editeur = Editeur(shell);
+            Compiler(editeur, Bonjour);
+            List<int> avant = Process.GetProcesses().Select(p => p.Id).ToList();
+            Outils.Champ<ToolStripItem>(editeur, "toolStripButtonReflexion").PerformClick();
+            Assert.Equal("exesource.exe", File.ReadAllLines(Path.Combine(Application.StartupPath, "MSIL", "nomExe.txt"))[0]);
+            Process inspecteur = null;
+            for (int n = 0; n < 50 && inspecteur == null; n++)
+            {
+                System.Threading.Thread.Sleep(100);
+                inspecteur = Process.GetProcesses().FirstOrDefault(p => !avant.Contains(p.Id)
+                    && File.Exists("/proc/" + p.Id + "/cmdline") && File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("WindowsInspect.exe"));
+            }
+            Assert.NotNull(inspecteur);
+            try { Assert.False(inspecteur.WaitForExit(2000)); }
+            finally { if (!inspecteur.HasExited) inspecteur.Kill(); }
+        }
+    }
 }

@@ -31,6 +31,7 @@ namespace zenletix
 			int indexFind = RichTexte.Find(textBoxChercher.Text, numStartCar, RichTextBoxFinds.MatchCase);
 			if (indexFind != -1) // car on a trouvé le texte
 			{
+				RichTexte.Select(indexFind, textBoxChercher.Text.Length); // Mono : Find ne sélectionne pas
 				// The next search starts just past this match, so overlapping matches are skipped:
 				// in "aaaa", "aa" is found at 0, then at 2.
 				numStartCar = indexFind + textBoxChercher.Text.Length; // position du dernier car trouvé

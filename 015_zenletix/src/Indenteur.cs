@@ -1217,6 +1217,7 @@ namespace zenletix
             // through SelectionIndent, not through spaces.
             Ligne = RichTexte.Lines[NumLigne].TrimStart(tabuls); //' On émonde le premier car
             RichTexte.SelectedText = Ligne;                   //' Efface la ligne
+            RichTexte.SelectionLength = 0;                    //' Mono : recale la sélection après le remplacement
 
             // Get individual words from line (task quite complex as language not folow any convention
             if (Ligne.Length > 0)

@@ -526,9 +526,10 @@ namespace zenletix
 		{
 			System.Diagnostics.Process sendingProc =(System.Diagnostics.Process) sendingProcess;
 			int exitCode= sendingProc.ExitCode;
-			// Exit codes of zero or above, and this one negative value, count as a normal end. Any
-			// other negative code marks an incident, which enables the "with info" run.
-			if (exitCode >=0 || exitCode==-1073741510) 
+			// Zero, and this one negative value, count as a normal end. Any other code marks an
+			// incident (an unhandled exception ends with 1 under Mono), which enables the "with
+			// info" run.
+			if (exitCode ==0 || exitCode==-1073741510) 
 				 isIncident=false; 
 			else isIncident=true;
 			execavecinfosToolStripMenuItem.Enabled=isIncident;
@@ -721,6 +722,7 @@ namespace zenletix
 						// LoadFile in RichText mode throws ArgumentException on non-RTF content.
 						// The catch reloads the same file as plain text, which covers .txt and
 						// .html.
+						if (!File.ReadAllText(openFileDialog1.FileName).StartsWith(@"{\rtf")) throw new ArgumentException(); // Mono charge sans erreur un texte non RTF
 						richTextBoxEditeur.LoadFile(openFileDialog1.FileName,RichTextBoxStreamType.RichText);
 					}
 					catch(ArgumentException)  // permet d'ouvrir un fichier : txt   ou   html

@@ -978,7 +978,7 @@ namespace zenletix
         {
             Process pc = new Process();
             string NomExe = buildNomExe(nomFichier);
-            pc.StartInfo.FileName = appPath + @"\MSIL\" + nom;
+            pc.StartInfo.FileName = appPath + "/MSIL/" + nom;
             pc.StartInfo.Arguments = "\"" + appPath + @"\Exec\" + NomExe + "\"";
             // ecriture du fichier temporaire utilisé par le programme de reflexion
             using (StreamWriter sw = new StreamWriter(appPath + @"\MSIL\" + "nomExe.txt"))
