@@ -343,13 +343,14 @@ def executer(base, lot, parametres=None, en_procedure=False):
     for i, sql in enumerate(liste):
         suite = 0x01 if (i < len(liste) - 1 or en_procedure) else 0
         verbe = sql.split(None, 1)[0].lower()
+        sql = sans_schema(sql)
         try:
             with verrou:
-                curseur = base.execute(sans_schema(sql), parametres or {})
+                curseur = base.execute(sql, parametres or {})
                 lignes = curseur.fetchall() if curseur.description else []
                 compte = curseur.rowcount
                 if curseur.description:
-                    colonnes, table = colonnes_resultat(base, curseur, sans_schema(sql))
+                    colonnes, table = colonnes_resultat(base, curseur, sql)
         except sqlite3.Error as e:
             out += erreur(50000, str(e)) + done(fin, 0x02 | suite, COMMANDES.get(verbe, 0), 0)
             continue
