@@ -216,4 +216,24 @@ public class TestsExerciseur
             if (compare != null && !compare.HasExited) compare.Kill();
         }
     }
+
+    [Fact]
+    public void LaRechercheDesOutilsParNomSupporteLesProcessusQuiSeTerminent()
+    {
+        // des processus courts naissent et se terminent pendant chaque parcours
+        Process boucle = Process.Start(new ProcessStartInfo("/bin/sh", "-c \"while :; do /bin/true; done\"") { UseShellExecute = false });
+        try
+        {
+            using (Form shell = Ouvrir())
+            {
+                for (int i = 0; i < 30; i++)
+                {
+                    Assert.False((bool)Outils.Appeler(shell, "isProcessHere", "OutilAbsent"));
+                    Outils.Appeler(shell, "killProcess", "OutilAbsent");
+                }
+                shell.Close();
+            }
+        }
+        finally { boucle.Kill(); }
+    }
 }

@@ -24,7 +24,7 @@ namespace zenletix
 		static void KillDejaPresent ()
 		{
 			Process monProcess = Process.GetCurrentProcess();
-			Process[] mesProcess = Process.GetProcesses();
+			Process[] mesProcess = Process.GetProcessesByName(monProcess.ProcessName);
 			
 			foreach (Process process in mesProcess) {
 				if (monProcess.Id != process.Id) {

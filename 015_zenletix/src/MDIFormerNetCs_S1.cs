@@ -622,7 +622,7 @@ namespace zenletix
         /// </summary>
         private void killProcess(string nom)
         {
-            Process[] processus = Process.GetProcesses();
+            Process[] processus = Process.GetProcessesByName(nom);
             foreach (Process p in processus)
             {
                 if (p.ProcessName == nom)
@@ -640,7 +640,7 @@ namespace zenletix
         private bool isProcessHere(string nom)
         {
             bool trouve = false;
-            Process[] processus = Process.GetProcesses();
+            Process[] processus = Process.GetProcessesByName(nom);
             foreach (Process p in processus)
             {
                 if (p.ProcessName == nom)

@@ -22,7 +22,7 @@ namespace zenletix
 
         static private void KillDejaPresent() {
             System.Diagnostics.Process curProcess = System.Diagnostics.Process.GetCurrentProcess();
-            System.Diagnostics.Process[] allProcesses = System.Diagnostics.Process.GetProcesses();
+            System.Diagnostics.Process[] allProcesses = System.Diagnostics.Process.GetProcessesByName(curProcess.ProcessName);
             foreach (System.Diagnostics.Process process in allProcesses)
             {
                 // Skipping our own Id leaves the running instance alive; any other process sharing
