@@ -52,6 +52,8 @@ public class TestsInterpreteur
         Assert.EndsWith("Exécution terminée.", r[1]);
         Assert.Equal(">> y = 49\r\n", Executer("[Lx.y=x*x.Ey.]", "7")[0]);
         Assert.Equal(">> z = 999\r\n", Executer("[Lx.Ly.z=x/y.Ez.]", "1", "0")[0]);
+        // une écriture ne déplace pas la mémoire : s reçoit sa propre case
+        Assert.Equal(">> x = 4\r\n>> x = 4\r\n>> s = 10\r\n", Executer("[Lx.Ly.Ex.s=x+y.Ex.Es.]", "4", "6")[0]);
     }
 
     [Fact]

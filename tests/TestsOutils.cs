@@ -28,6 +28,7 @@ public class TestsOutils
         List<string> boites2 = new List<string>();
         Directory.CreateDirectory(Exec);
         File.Copy(Path.Combine(Ici, "Etudiants.exe"), Path.Combine(Exec, "Etudiants.exe"), true);
+        File.Copy(Path.Combine(Ici, "Etudiants.exe"), Path.Combine(Exec, "Etudiants.dll"), true);
         File.WriteAllText(Path.Combine(Exec, "pasUneAssembly.exe"), "texte");
         File.WriteAllText(Path.Combine(Ici, "nomExe.txt"), nom + "\n");
         Exception erreur = null;
@@ -106,12 +107,14 @@ public class TestsOutils
         Assert.DoesNotContain("Etudiant", types);
     }
 
-    [Fact]
-    public void InspecteurSauverXmlEcritLesFichiersAcoteDeLAssembly()
+    [Theory]
+    [InlineData("Etudiants.exe")]
+    [InlineData("Etudiants.dll")]   // l'ouverture propose aussi les .dll
+    public void InspecteurSauverXmlEcritLesFichiersAcoteDeLAssembly(string assembly)
     {
         string[] fichiers = { "classes_Etudiants.xml", "classes_Etudiants.xsl", "methodes_Etudiant.xml", "methodes_Etudiant.xsl", "attributs_Etudiant.xml", "attributs_Etudiant.xsl" };
         foreach (string nom in fichiers) File.Delete(Path.Combine(Exec, nom));
-        List<string> boites = Demarrer("Etudiants.exe", f =>
+        List<string> boites = Demarrer(assembly, f =>
         {
             Choisir(f, "Etudiant");
             Outils.Champ<ToolStripButton>(f, "saveXmlToolStripButton").PerformClick();

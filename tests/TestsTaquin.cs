@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -24,6 +25,11 @@ public class TestsTaquin
         {
             Assert.Equal("DEAG#CHBF", Outils.Champ<string>(f, "modele"));
             Assert.Equal("DEAG#CHBF", Outils.Champ<Label>(f, "labelModele").Text);
+            // les tuiles sont dessinées sur la grille mise en page, une par case
+            var cases = "ABCDEFGH".Select(c => Outils.Champ<Button>(f, "button" + c).Location).ToList();
+            Assert.Equal(8, cases.Distinct().Count());
+            Assert.Equal(3, cases.Select(p => p.X).Distinct().Count());
+            Assert.Equal(3, cases.Select(p => p.Y).Distinct().Count());
         }
     }
 

@@ -66,7 +66,7 @@ namespace zenletix
             labelTotal.Left = 4 ;
             // The other two boxes copy this size, so changing it here resizes all three.
             labelTotal.Width = 21;
-            labelTotal.Height = 15;
+            labelTotal.Height = 16;
             labelTotal.BorderStyle = BorderStyle.FixedSingle;
             labelTotal.BackColor = Color.Khaki;
 

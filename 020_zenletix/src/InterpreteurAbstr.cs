@@ -111,8 +111,7 @@ namespace zenletix
                 else if ((etat == 4) && (etatprec == 3) && (symbo == 'E'))
                 {
                     // An undeclared variable gives address 0, so a write of it prints MemC[0].
-                    adr = TabSymb[car];
-                    Ecrire(car, MemC[adr]);
+                    Ecrire(car, MemC[TabSymb[car]]);
                 }
                 //Affectation :
                 else if ((etat == 2) && (etatprec == 7))

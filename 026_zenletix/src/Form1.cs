@@ -28,7 +28,7 @@ namespace zenletix
         /// </summary>
         private int trou=9;
         /// <summary>
-        /// Starts at cell 9; cells sit at 8, 92 and 176 on each axis.
+        /// Starts at cell 9; Form1_Load takes it from the laid-out buttons (C's column, H's row).
         /// </summary>
         private System.Drawing.Point Ptrou = new Point(176,176) ;
         private bool Sonok = false ;
@@ -495,6 +495,7 @@ namespace zenletix
 
         private void Form1_Load(object sender, System.EventArgs e)
         {
+           Ptrou = new Point(buttonC.Left, buttonH.Top) ;
            Tirage();
            // Sound is switched on only after the shuffle, so its twelve moves make no beep.
            Sonok = true ;

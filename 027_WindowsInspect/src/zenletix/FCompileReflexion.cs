@@ -541,8 +541,8 @@ namespace zenletix
 				// The files are written next to the inspected assembly and overwrite any with the
 				// same name. For example, C:\Exec\prog.exe gives C:\Exec\classes_prog.xml and
 				// C:\Exec\classes_prog.xsl.
-				DataSetInspectCl.WriteXml(dirNameFic + @"\classes_"+ fileNameFic.Replace(".exe",".xml"));
-				DataSetInspectCl.WriteXmlSchema(dirNameFic + @"\classes_"+fileNameFic.Replace(".exe",".xsl"));
+				DataSetInspectCl.WriteXml(dirNameFic + @"\classes_"+ System.IO.Path.ChangeExtension(fileNameFic,".xml"));
+				DataSetInspectCl.WriteXmlSchema(dirNameFic + @"\classes_"+System.IO.Path.ChangeExtension(fileNameFic,".xsl"));
 			}
 			//sauvegardes des listes des méthodes d'une classe
 			if(DataSetInspectMeth!=null)
