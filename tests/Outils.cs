@@ -140,4 +140,52 @@ static class Outils
             if (second != null && !second.HasExited) second.Kill();
         }
     }
+
+    /// <summary>
+    /// Comme l'utilisateur : xdotool envoie au serveur X de xvfb-run des touches, du texte ou des
+    /// gestes de souris, puis les messages qui en viennent sont traités.
+    /// </summary>
+    public static void Xdotool(string arguments)
+    {
+        using (Process p = Process.Start(new ProcessStartInfo("xdotool", arguments) { UseShellExecute = false }))
+            p.WaitForExit();
+        for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+    }
+
+    /// <summary>Clic réel au point (x, y) du contrôle.</summary>
+    public static void CliquerA(Control c, int x, int y)
+    {
+        System.Drawing.Point p = c.PointToScreen(new System.Drawing.Point(x, y));
+        Xdotool("mousemove " + p.X + " " + p.Y + " click 1");
+    }
+
+    /// <summary>Tape chaque ligne au clavier, suivie d'Entrée.</summary>
+    public static void Taper(params string[] lignes)
+    {
+        foreach (string l in lignes)
+        {
+            Xdotool("type --delay 20 \"" + l + "\"");   // type prend tous les mots qui suivent
+            Xdotool("key Return");
+        }
+    }
+
+    /// <summary>
+    /// Dépôt réel d'un fichier sur la cible : glissé à la souris depuis une petite fenêtre
+    /// source, par le glisser-déposer X (XDND) de Mono.
+    /// </summary>
+    public static void Deposer(Control cible, string fichier)
+    {
+        using (Form source = new Form { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(500, 380), Size = new System.Drawing.Size(100, 80) })
+        {
+            source.Show();
+            Xdotool("sleep 0.3");
+            System.Drawing.Point de = source.PointToScreen(new System.Drawing.Point(20, 20)), vers = cible.PointToScreen(new System.Drawing.Point(40, 40));
+            Xdotool("mousemove " + de.X + " " + de.Y + " mousedown 1");   // bouton enfoncé sur la source
+            // la suite du geste pendant que DoDragDrop mène le glisser
+            Process.Start(new ProcessStartInfo("xdotool", "sleep 0.3 mousemove " + (de.X - 30) + " " + de.Y + " sleep 0.3 mousemove " + vers.X + " " + vers.Y
+                + " sleep 0.3 mousemove " + (vers.X + 5) + " " + (vers.Y + 5) + " sleep 0.5 mouseup 1") { UseShellExecute = false }).Dispose();
+            source.DoDragDrop(new DataObject(DataFormats.FileDrop, new[] { fichier }), DragDropEffects.Copy);
+            Xdotool("sleep 0.5");   // le dépôt arrive à la cible après le retour de DoDragDrop
+        }
+    }
 }

@@ -116,4 +116,61 @@ public class TestsEditeur
             finally { if (!inspecteur.HasExited) inspecteur.Kill(); }
         }
     }
+
+    [Fact]
+    public void EntreeApresUnClicEnFinDeLigneOuApresIndenterGardeLeTexte()
+    {
+        using (Form shell = TestsExerciseur.Ouvrir())
+        {
+            Form editeur = Editeur(shell);
+            RichTextBox texte = Texte(editeur);
+            texte.Clear();
+            TestsExerciseur.Splash().Close();   // l'accueil au milieu de l'écran
+            Outils.CliquerA(texte, 20, 20);
+            Outils.Taper("class A", "{", "int x;", "}");
+            // un clic après la fin de « class A », Entrée, puis une lettre sur la nouvelle ligne
+            System.Drawing.Point fin = texte.GetPositionFromCharIndex(6);
+            Outils.CliquerA(texte, fin.X + 40, fin.Y + 4);
+            Outils.Xdotool("key Return");
+            Outils.Xdotool("type y");
+            Assert.Equal("class A\ny\n{\nint x;\n}\n", texte.Text);
+            Assert.Equal(6, texte.Lines.Length);
+
+            // après « Indenter tout », Entrée après la dernière accolade
+            Outils.Champ<ToolStripButton>(editeur, "toolStripButtonIndent").PerformClick();
+            fin = texte.GetPositionFromCharIndex(texte.Text.LastIndexOf('}'));
+            Outils.CliquerA(texte, fin.X + 40, fin.Y + 4);
+            Outils.Xdotool("key Return");
+            Outils.Xdotool("type z");
+            Assert.Contains("}\nz\n", texte.Text);
+            Assert.Equal(7, texte.Lines.Length);
+        }
+    }
+
+    [Fact]
+    public void IndenterToutMontreLesBlocsImbriques()
+    {
+        using (Form shell = TestsExerciseur.Ouvrir())
+        {
+            Form editeur = Editeur(shell);
+            RichTextBox texte = Texte(editeur);
+            texte.Text = "class A\n{\nstatic void Main()\n{\nfor (int i = 0; i < 3; i++)\n{\nif (i > 1)\n{\nSystem.Console.WriteLine(i);\n}\n}\n}\n}\n";
+            Outils.Champ<ToolStripButton>(editeur, "toolStripButtonIndent").PerformClick();
+            string[] lignes = texte.Lines;
+            Func<string, int> retrait = debut => { string l = lignes.First(x => x.TrimStart().StartsWith(debut)); return l.Length - l.TrimStart().Length; };
+            Assert.True(retrait("static") > retrait("class"));
+            Assert.True(retrait("for") > retrait("static"));
+            Assert.True(retrait("if") > retrait("for"));
+            Assert.True(retrait("System.Console") > retrait("if"));
+            Assert.Equal(texte.Text.Replace(" ", ""), "classA\n{\nstaticvoidMain()\n{\nfor(inti=0;i<3;i++)\n{\nif(i>1)\n{\nSystem.Console.WriteLine(i);\n}\n}\n}\n}\n");
+        }
+    }
+
+    [Fact]
+    public void LAccueilMontreLaVersionSimple()
+    {
+        // l'accueil et la boîte À propos affichent Application.ProductVersion, la version informative de l'exerciseur
+        var version = (System.Reflection.AssemblyInformationalVersionAttribute)Attribute.GetCustomAttribute(System.Reflection.Assembly.Load("Exerciseur"), typeof(System.Reflection.AssemblyInformationalVersionAttribute));
+        Assert.Equal("1.0.0", version.InformationalVersion);
+    }
 }

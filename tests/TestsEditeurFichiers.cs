@@ -78,25 +78,36 @@ public class TestsEditeurFichiers
             Fichier(editeur, "openToolStripButton", "openFileDialog1", txt);
             Assert.Equal("class Texte { }", texte.Text.TrimEnd('\n'));
             Assert.EndsWith(" : ouvrir.txt", editeur.Text);
+
+            // enregistré en texte, il garde ses lettres accentuées, et Ouvrir le relit tel quel
+            string accents = Path.Combine(Ici, "Sources", "accents.txt");
+            File.Delete(accents);   // sinon la boîte demande d'abord s'il faut le remplacer
+            texte.Text = "// écrivez ici";
+            Fichier(editeur, "saveToolStripButton", "saveFileDialog1", accents, 1);
+            Champ<ToolStripButton>(editeur, "newToolStripButton").PerformClick();
+            Fichier(editeur, "openToolStripButton", "openFileDialog1", accents);
+            Assert.Equal("// écrivez ici", texte.Text.TrimEnd('\n'));
         }
     }
 
     [Fact]
     public void DeposerUnFichierCsLeChargeDansLEditeur()
     {
-        string cs = Path.Combine(Ici, "Sources", "depose.cs");
+        string cs = Path.Combine(Ici, "Sources", "depose.cs"), brut = Path.Combine(Ici, "Sources", "brut.cs");
         File.WriteAllText(cs, "{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0 Arial;}}\\f0 class Depose \\{ \\}\\par\n}");
+        File.WriteAllText(brut, "class Brut\n{\n}\n");
         using (Form shell = TestsExerciseur.Ouvrir())
         {
             Form editeur = TestsEditeur.Editeur(shell);
             RichTextBox texte = TestsEditeur.Texte(editeur);
-            DataObject donnees = new DataObject(DataFormats.FileDrop, new[] { cs });
-            DragEventArgs e = new DragEventArgs(donnees, 0, 10, 10, DragDropEffects.Copy | DragDropEffects.Move, DragDropEffects.None);
-            Outils.Appeler(editeur, "richTextBoxEditeur_DragEnter", texte, e);
-            Assert.Equal(DragDropEffects.Copy, e.Effect);
-            Outils.Appeler(editeur, "richTextBoxEditeur_DragDrop", texte, e);
+            TestsExerciseur.Splash().Close();   // l'accueil au milieu de l'écran
+            Outils.CliquerA(texte, 20, 20);   // l'exerciseur devant
+            Outils.Deposer(texte, cs);
             Assert.Equal("class Depose { }", texte.Text.TrimEnd('\n'));
             Assert.EndsWith(" : depose.cs", editeur.Text);
+            Outils.Deposer(texte, brut);   // un .cs en texte brut, pas en RTF
+            Assert.Equal("class Brut\n{\n}", texte.Text.TrimEnd('\n'));
+            Assert.EndsWith(" : brut.cs", editeur.Text);
         }
     }
 
@@ -241,7 +252,7 @@ public class TestsEditeurFichiers
                 d.Close();
             });
             Assert.True(vu);
-            Assert.Contains("class Programme \n{\n", TestsEditeur.Texte(editeur).Text);   // indenté avant l'aperçu
+            Assert.Contains("class Programme \n    {\n", TestsEditeur.Texte(editeur).Text);   // indenté avant l'aperçu
             Assert.Equal("Prévisualisation de l'impression", apercu.Text);
             Assert.Same(Champ<object>(editeur, "printDocumentTexte"), apercu.Document);
         }

@@ -29,7 +29,7 @@ public class TestsExerciseur
 
     internal static Form Fille(Form shell, string nom) { return Outils.Champ<Form>(shell, nom); }
 
-    static Form Splash()
+    internal static Form Splash()
     {
         return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "AboutBoxSplash" && f.Visible);
     }
@@ -118,7 +118,10 @@ public class TestsExerciseur
             Outils.Champ<ToolStripButton>(Fille(shell, "afficheHtmlPdf"), "toolStripButtonExerciseur").PerformClick();
             Assert.True(exerciseur.Visible);
             Assert.Equal(onglets.TabPages[3], onglets.SelectedTab);
-            Assert.Equal(0, exerciseur.Parent.Controls.GetChildIndex(exerciseur));   // au premier plan
+            // au premier plan, comme le voit l'utilisateur : un clic là où elle recouvre le navigateur lui revient
+            Splash().Close();
+            Outils.CliquerA(exerciseur.Parent, 300, 250);
+            Assert.Same(exerciseur, shell.ActiveMdiChild);
         }
     }
 

@@ -138,6 +138,14 @@ public class TestsFormRad
             Assert.Empty(Outils.Champ<List<Control>>(rad, "controles"));
             Outils.FermerBoites(() => Outils.Champ<Button>(rad, "buttonOuvrir").PerformClick(), d => Valider(rad, "openFileDialog1", fichier));
             Assert.Equal(avant, (string)Outils.Appeler(rad, "genererCode"));
+
+            // un fichier qui n'est pas un dessin est signalé ; l'IHM et son dessin restent
+            string pasUnDessin = Path.Combine(Application.StartupPath, "pasundessin.rad");
+            File.WriteAllText(pasUnDessin, "texte");
+            List<string> boites = Outils.FermerBoites(() => Outils.Champ<Button>(rad, "buttonOuvrir").PerformClick(), d => Valider(rad, "openFileDialog1", pasUnDessin));
+            Assert.Single(boites);
+            Assert.True(rad.Visible);
+            Assert.Equal(avant, (string)Outils.Appeler(rad, "genererCode"));
         }
     }
 

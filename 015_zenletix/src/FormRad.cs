@@ -326,8 +326,16 @@ namespace zenletix
         {
             if (openFileDialog1.ShowDialog(this) != DialogResult.OK) return;
             ListeCtrlSerial liste;
-            using (FileStream flux = new FileStream(openFileDialog1.FileName, FileMode.Open))
-                liste = (ListeCtrlSerial)new BinaryFormatter().Deserialize(flux);
+            try
+            {
+                using (FileStream flux = new FileStream(openFileDialog1.FileName, FileMode.Open))
+                    liste = (ListeCtrlSerial)new BinaryFormatter().Deserialize(flux);
+            }
+            catch (Exception ex)   // un fichier qui n'est pas un dessin enregistré
+            {
+                MessageBox.Show("Le fichier [" + Path.GetFileName(openFileDialog1.FileName) + "] n'est pas un dessin de l'IHM.\r\n\r\n" + ex.Message, "Impossible d'ouvrir");
+                return;
+            }
             buttonEffacer_Click(sender, e);
             foreach (ctrlSerial cs in liste.listeCtrls)
             {

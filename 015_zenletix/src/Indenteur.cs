@@ -432,6 +432,29 @@ namespace zenletix
         #region SetIndent Tab
 
         /// <summary>
+        /// Retrait en pixels des lignes sélectionnées. Le RichTextBox de Mono ignore son
+        /// SelectionIndent : le retrait est écrit en espaces de tête, 4 par pas d'indentPixels,
+        /// et relu depuis eux.
+        /// </summary>
+        private Int32 SelectionIndent
+        {
+            get { return FirstChar(RichTexte.GetLineFromCharIndex(RichTexte.SelectionStart)) / 4 * indentPixels; }
+            set
+            {
+                int debut = RichTexte.SelectionStart;
+                int fin = RichTexte.GetLineFromCharIndex(debut + RichTexte.SelectionLength);
+                for (int n = RichTexte.GetLineFromCharIndex(debut); n <= fin; n++)
+                    if (FirstChar(n) != value / indentPixels * 4)
+                {
+                    RichTexte.Select(RichTexte.GetFirstCharIndexFromLine(n), FirstChar(n));
+                    RichTexte.SelectedText = new String(' ', value / indentPixels * 4);
+                    RichTexte.SelectionLength = 0;          // Mono : recale la sélection après le remplacement
+                }
+                RichTexte.Select(debut, 0);
+            }
+        }
+
+        /// <summary>
         /// Calcule l'indentation d'une ligne
         /// </summary>
         /// <param name="NumLigne"></param>
@@ -448,7 +471,7 @@ namespace zenletix
             RichTexte.SelectionLength = 0;
             // SelectionIndent is in pixels; dividing by indentPixels (20) gives steps, so 45 px
             // reads as 2.
-            Int32 RetrieveTabul = RichTexte.SelectionIndent;
+            Int32 RetrieveTabul = SelectionIndent;
 
             // The caret is put back, so reading an indent does not move the current selection.
             RichTexte.SelectionStart = SaveStart;
@@ -468,7 +491,7 @@ namespace zenletix
                 RichTexte.SelectionLength = 0;
                 // A zero-length selection at the line start sets the indent of that whole
                 // paragraph.
-                RichTexte.SelectionIndent = nbr * indentPixels;
+                SelectionIndent = nbr * indentPixels;
             }
 
         /// <summary>
@@ -507,7 +530,7 @@ namespace zenletix
                     Int32 endlin = RichTexte.Lines[Fin].Length;
                     RichTexte.SelectionLength = indpos + endlin - pos;
                 }
-                RichTexte.SelectionIndent = Indent;
+                SelectionIndent = Indent;
             }
         }
 
@@ -521,7 +544,7 @@ namespace zenletix
             {
                 RichTexte.SelectionStart = RichTexte.GetFirstCharIndexFromLine(NumLigne);
                 RichTexte.SelectionLength = 0;
-                RichTexte.SelectionIndent = GetPosIndent(NumLigne - 1) * indentPixels;
+                SelectionIndent = GetPosIndent(NumLigne - 1) * indentPixels;
             }
         }
         #endregion 
@@ -576,7 +599,7 @@ namespace zenletix
 
                 RichTexte.SelectionStart = RichTexte.GetFirstCharIndexFromLine(NumLigne);
                 RichTexte.SelectionLength = 0;
-                RichTexte.SelectionIndent = (p + Nbrtab) * indentPixels;
+                SelectionIndent = (p + Nbrtab) * indentPixels;
             }
 
             /// <summary>
@@ -595,7 +618,7 @@ namespace zenletix
                 PosIndent++;
                 RichTexte.SelectionStart = RichTexte.GetFirstCharIndexFromLine(NumLigne);
                 RichTexte.SelectionLength = 0;
-                RichTexte.SelectionIndent = PosIndent * indentPixels;
+                SelectionIndent = PosIndent * indentPixels;
             }
         #endregion
         #region sous - procedures  d'indentation
@@ -1214,7 +1237,7 @@ namespace zenletix
             RichTexte.SelectionLength = RichTexte.Lines[NumLigne].Length;
             RichTexte.SelectionColor = Color.Black;           //'(Old) Selection
             // Leading blanks and tabs are stripped and written back; indentation is later applied
-            // through SelectionIndent, not through spaces.
+            // through SelectionIndent, as leading spaces.
             Ligne = RichTexte.Lines[NumLigne].TrimStart(tabuls); //' On émonde le premier car
             RichTexte.SelectedText = Ligne;                   //' Efface la ligne
             RichTexte.SelectionLength = 0;                    //' Mono : recale la sélection après le remplacement
@@ -1433,7 +1456,7 @@ namespace zenletix
                     // All indents are cleared first, because each line's indent is derived from
                     // the indent already set on the line above.
                     RichTexte.SelectAll();                 //'Aligne premier //car
-                    RichTexte.SelectionIndent = 0;
+                    SelectionIndent = 0;
                     ProgressIndentBarre.Visible = true;
                     Numlignes = 0;
                     while (Numlignes < nbLn)

@@ -47,6 +47,7 @@ namespace zenletix
             MDIFormerNetCs_S1.appliFormNetCs.exerciseur.Show();
             // A minimized window would stay invisible after BringToFront.
             if (MDIFormerNetCs_S1.appliFormNetCs.exerciseur.WindowState == FormWindowState.Minimized) MDIFormerNetCs_S1.appliFormNetCs.exerciseur.WindowState = FormWindowState.Normal;
+            MDIFormerNetCs_S1.appliFormNetCs.exerciseur.SendToBack();   // Mono : sans lui, BringToFront ne remonte pas une fenêtre cachée
             MDIFormerNetCs_S1.appliFormNetCs.exerciseur.BringToFront();
         }
 

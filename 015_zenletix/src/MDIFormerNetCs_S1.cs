@@ -455,6 +455,7 @@ namespace zenletix
             {
                 fiche.WindowState = FormWindowState.Normal;
             }
+            fiche.SendToBack();   // Mono : sans lui, BringToFront ne remonte pas une fenêtre cachée
             fiche.BringToFront();
         }
 

@@ -676,7 +676,7 @@ namespace zenletix
 					else if (saveFileDialog1.FilterIndex==2) 
 					{
 						saveFileDialog1.DefaultExt = "txt";
-						richTextBoxEditeur.SaveFile(saveFileDialog1.FileName,RichTextBoxStreamType.PlainText);
+						File.WriteAllText(saveFileDialog1.FileName, richTextBoxEditeur.Text);   // SaveFile(PlainText) de Mono écrit en ASCII
 					}
 					else 
 					{    // 3e possibilité

@@ -356,13 +356,13 @@ namespace zenletix
                 // charge l'editeur
                 if (fileList[0].EndsWith(".txt"))
                 {
-                    // .txt files are read as plain text, .cs files as RTF.
+                    // .txt files are read as plain text, .cs files as RTF unless they are plain text.
                     this.richTextBoxEditeur.LoadFile(fileList[0], RichTextBoxStreamType.PlainText);
                 }
                 else
                     if (fileList[0].EndsWith(".cs"))
                     {
-                        this.richTextBoxEditeur.LoadFile(fileList[0], RichTextBoxStreamType.RichText);
+                        this.richTextBoxEditeur.LoadFile(fileList[0], File.ReadAllText(fileList[0]).StartsWith(@"{\rtf") ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText);
                     }
                 // positionne l'ascenseur en haut du contenu de editeur
                 setAfterLoad();
@@ -621,6 +621,11 @@ namespace zenletix
             // colour.
             if (richTextBoxEditeur.SelectionLength == 0)
             {
+                // Under Mono a click past the end of a line can leave the caret after the line's own
+                // newline, where a font change or Enter breaks the text: it goes back before it.
+                int pos = richTextBoxEditeur.SelectionStart;
+                if (richTextBoxEditeur.GetFirstCharIndexOfCurrentLine() != richTextBoxEditeur.GetFirstCharIndexFromLine(richTextBoxEditeur.GetLineFromCharIndex(pos)))
+                    richTextBoxEditeur.SelectionStart = pos - 1;
                 // Font de la ligne en cours
                 richTextBoxEditeur.SelectionFont = FontInit;
                 // couleur de la ligne en cours
