@@ -3,7 +3,7 @@
 
 Speaks the part of the TDS protocol that Mono's System.Data.SqlClient uses for these programs:
 PRELOGIN without encryption, LOGIN7 (Initial Catalog picks the database), the SSPI exchange
-(NTLM, raw or inside SPNEGO: a challenge is sent and the client's answer is accepted unchecked,
+(NTLM inside SPNEGO: a challenge is sent and the client's answer is accepted unchecked,
 as a plain stand-in for Windows sign-in), SQL batches and the RPC sp_executesql with typed
 parameters. The SQL itself runs in SQLite (Python's sqlite3). Each database is built at start from
 a schema and data file named after it (Boutique.sql gives the database Boutique).
@@ -12,7 +12,6 @@ a schema and data file named after it (Boutique.sql gives the database Boutique)
 
 Listens on 127.0.0.1:1433 only.
 """
-import datetime
 import decimal
 import os
 import re
@@ -30,13 +29,10 @@ bases = {}          # nom -> connexion sqlite3
 verrou = threading.Lock()
 
 # ---------------------------------------------------------------- types TDS
-INTN, BITN, FLTN, MONEYN, DATETIMN = 0x26, 0x68, 0x6D, 0x6E, 0x6F
-DECIMALN, NUMERICN, GUIDTYPE = 0x6A, 0x6C, 0x24
-NVARCHAR, BIGVARCHR, NCHAR, BIGCHAR, BIGVARBIN, BIGBINARY = 0xE7, 0xA7, 0xEF, 0xAF, 0xA5, 0xAD
-NTEXT, TEXT, IMAGE = 0x63, 0x23, 0x22
-INT1, INT2, INT4, INT8, BIT, FLT4, FLT8, MONEY, MONEY4, DATETIME = 0x30, 0x34, 0x38, 0x7F, 0x32, 0x3B, 0x3E, 0x3C, 0x7A, 0x3D
+INTN, MONEYN = 0x26, 0x6E
+NVARCHAR = 0xE7
+INT4 = 0x38
 COLLATION = bytes([0x09, 0x04, 0xD0, 0x00, 0x34])   # Latin1_General, CI_AS
-JOUR0 = datetime.datetime(1900, 1, 1)
 
 
 class ErreurSql(Exception):
@@ -79,114 +75,42 @@ class Lecteur:
     def type_info(self):
         t = self.u8()
         info = {"type": t}
-        if t in (INTN, BITN, FLTN, MONEYN, DATETIMN, GUIDTYPE):
+        if t in (INTN, MONEYN):
             info["taille"] = self.u8()
-        elif t in (DECIMALN, NUMERICN):
-            info["taille"], info["precision"], info["echelle"] = self.u8(), self.u8(), self.u8()
-        elif t in (NVARCHAR, BIGVARCHR, NCHAR, BIGCHAR):
+        elif t == NVARCHAR:
             info["taille"] = self.u16()
             self.octets(5)
-        elif t in (BIGVARBIN, BIGBINARY):
-            info["taille"] = self.u16()
-        elif t in (NTEXT, TEXT):
-            info["taille"] = self.u32()
-            self.octets(5)
-        elif t == IMAGE:
-            info["taille"] = self.u32()
-        elif t in (INT1, BIT):
-            info["taille"] = 1
-        elif t == INT2:
-            info["taille"] = 2
-        elif t in (INT4, FLT4, MONEY4):
-            info["taille"] = 4
-        elif t in (INT8, FLT8, MONEY, DATETIME):
-            info["taille"] = 8
         else:
             raise ErreurSql(8016, "Type de paramètre TDS non géré : 0x%02X" % t)
         return info
 
-    def plp(self):
-        total = struct.unpack("<Q", self.octets(8))[0]
-        if total == 0xFFFFFFFFFFFFFFFF:
-            return None
-        morceaux = []
-        while True:
-            n = self.u32()
-            if n == 0:
-                return b"".join(morceaux)
-            morceaux.append(self.octets(n))
-
     def valeur(self, info):
         t = info["type"]
-        if t in (NVARCHAR, BIGVARCHR, NCHAR, BIGCHAR, BIGVARBIN, BIGBINARY):
-            if info["taille"] == 0xFFFF:
-                brut = self.plp()
-            else:
-                n = self.u16()
-                brut = None if n == 0xFFFF else self.octets(n)
-            if brut is None:
-                return None
-            if t in (NVARCHAR, NCHAR):
-                return brut.decode("utf-16-le")
-            return brut.decode("cp1252") if t in (BIGVARCHR, BIGCHAR) else brut
-        if t in (NTEXT, TEXT, IMAGE):
-            n = self.u32()
-            if n == 0xFFFFFFFF:
-                return None
-            brut = self.octets(n)
-            return brut.decode("utf-16-le") if t == NTEXT else (brut.decode("cp1252") if t == TEXT else brut)
-        if t in (INTN, BITN, FLTN, MONEYN, DATETIMN, GUIDTYPE, DECIMALN, NUMERICN):
-            n = self.u8()
-        else:
-            n = info["taille"]
+        if t == NVARCHAR:
+            n = self.u16()
+            return None if n == 0xFFFF else self.octets(n).decode("utf-16-le")
+        n = self.u8()
         if n == 0:
             return None
         brut = self.octets(n)
-        if t in (INTN, INT1, INT2, INT4, INT8):
+        if t == INTN:
             return int.from_bytes(brut, "little", signed=(n != 1))
-        if t in (BITN, BIT):
-            return brut[0]
-        if t in (FLTN, FLT4, FLT8):
-            return struct.unpack("<f" if n == 4 else "<d", brut)[0]
-        if t in (MONEYN, MONEY, MONEY4):
-            if n == 4:
-                return float(decimal.Decimal(struct.unpack("<i", brut)[0]) / 10000)
+        if t == MONEYN:
             haut, bas = struct.unpack("<iI", brut)
             return float(decimal.Decimal((haut << 32) | bas) / 10000)
-        if t in (DECIMALN, NUMERICN):
-            v = int.from_bytes(brut[1:], "little")
-            v = decimal.Decimal(v).scaleb(-info["echelle"])
-            return float(v if brut[0] == 1 else -v)
-        if t in (DATETIMN, DATETIME):
-            if n == 4:
-                jours, minutes = struct.unpack("<HH", brut)
-                d = JOUR0 + datetime.timedelta(days=jours, minutes=minutes)
-            else:
-                jours, ticks = struct.unpack("<iI", brut)
-                d = JOUR0 + datetime.timedelta(days=jours, milliseconds=ticks * 10 / 3)
-            return d.strftime("%Y-%m-%d %H:%M:%S.%f")[:23]
-        return brut
 
 
 # ---------------------------------------------------------------- colonnes des résultats
 def type_declare(decl):
     """Type TDS d'une colonne d'après son type déclaré dans le schéma."""
     d = (decl or "").lower()
-    m = re.search(r"\((\d+|max)\)", d)
+    m = re.search(r"\((\d+)\)", d)
     if d.startswith("money"):
         return (MONEYN, 8)
-    if d.startswith(("float", "real")):
-        return (FLTN, 8)
-    if d.startswith("bit"):
-        return (BITN, 1)
-    if d.startswith("bigint"):
-        return (INTN, 8)
-    if d.startswith(("int", "smallint", "tinyint")):
+    if d.startswith("int"):
         return (INTN, 4)
-    if d.startswith("datetime"):
-        return (DATETIMN, 8)
-    if d.startswith(("nvarchar", "nchar", "varchar", "char", "text", "ntext")):
-        n = 4000 if not m or m.group(1) == "max" else int(m.group(1))
+    if d.startswith("nvarchar"):
+        n = int(m.group(1)) if m else 4000
         return (NVARCHAR, 2 * n)
     return None
 
@@ -194,13 +118,11 @@ def type_declare(decl):
 def type_valeur(v):
     if isinstance(v, bool) or isinstance(v, int):
         return (INTN, 8)
-    if isinstance(v, float):
-        return (FLTN, 8)
     return (NVARCHAR, 8000)
 
 
 # type fixe d'une colonne non nullable, comme SQL Server l'annonce (sans octet de longueur)
-FIXES = {(INTN, 4): INT4, (INTN, 8): INT8, (BITN, 1): BIT, (FLTN, 8): FLT8, (MONEYN, 8): MONEY, (DATETIMN, 8): DATETIME}
+FIXES = {(INTN, 4): INT4}
 
 
 def encoder_valeur(col, v):
@@ -216,18 +138,9 @@ def encoder_valeur(col, v):
         return b"\x00"
     if t == INTN:
         return bytes([n]) + int(v).to_bytes(n, "little", signed=True)
-    if t == BITN:
-        return b"\x01" + bytes([1 if v else 0])
-    if t == FLTN:
-        return b"\x08" + struct.pack("<d", float(v))
     if t == MONEYN:
         x = int((decimal.Decimal(str(v)) * 10000).to_integral_value())
         return b"\x08" + struct.pack("<iI", x >> 32, x & 0xFFFFFFFF)
-    if t == DATETIMN:
-        d = datetime.datetime.fromisoformat(str(v))
-        ecart = d - JOUR0
-        ticks = round((ecart.seconds * 1000 + ecart.microseconds / 1000) * 3 / 10)
-        return b"\x08" + struct.pack("<iI", ecart.days, ticks)
     raise ErreurSql(8016, "type de colonne non géré")
 
 
@@ -403,13 +316,11 @@ def defi_ntlm(negociation):
 
 
 def reponse_sspi(jeton):
-    """Défi NTLM, brut ou enveloppé en NegTokenResp SPNEGO selon la forme du jeton client."""
+    """Défi NTLM enveloppé en NegTokenResp SPNEGO."""
     i = jeton.find(b"NTLMSSP\x00")
     if i < 0:
         raise ErreurSql(18452, "Échec de connexion : SSPI sans NTLM.")
     defi = defi_ntlm(jeton[i:])
-    if i == 0:
-        return defi
     corps = der(0xA0, b"\x0a\x01\x01") + der(0xA1, OID_NTLM) + der(0xA2, der(0x04, defi))
     return der(0xA1, der(0x30, corps))
 
@@ -503,8 +414,6 @@ class Session(socketserver.BaseRequestHandler):
                     self.envoyer(executer(base, texte))
                 elif genre == 0x03:
                     self.envoyer(self.rpc(base, donnees))
-                elif genre == 0x06:
-                    self.envoyer(done(0xFD, 0x20, 0, 0))
                 else:
                     self.envoyer(erreur(50000, "Requête TDS 0x%02X non gérée." % genre) + done(0xFD, 0x02, 0, 0))
             except ErreurSql as e:
