@@ -148,25 +148,6 @@ public class TestsEditeur
     }
 
     [Fact]
-    public void IndenterToutMontreLesBlocsImbriques()
-    {
-        using (Form shell = TestsExerciseur.Ouvrir())
-        {
-            Form editeur = Editeur(shell);
-            RichTextBox texte = Texte(editeur);
-            texte.Text = "class A\n{\nstatic void Main()\n{\nfor (int i = 0; i < 3; i++)\n{\nif (i > 1)\n{\nSystem.Console.WriteLine(i);\n}\n}\n}\n}\n";
-            Outils.Champ<ToolStripButton>(editeur, "toolStripButtonIndent").PerformClick();
-            string[] lignes = texte.Lines;
-            Func<string, int> retrait = debut => { string l = lignes.First(x => x.TrimStart().StartsWith(debut)); return l.Length - l.TrimStart().Length; };
-            Assert.True(retrait("static") > retrait("class"));
-            Assert.True(retrait("for") > retrait("static"));
-            Assert.True(retrait("if") > retrait("for"));
-            Assert.True(retrait("System.Console") > retrait("if"));
-            Assert.Equal(texte.Text.Replace(" ", ""), "classA\n{\nstaticvoidMain()\n{\nfor(inti=0;i<3;i++)\n{\nif(i>1)\n{\nSystem.Console.WriteLine(i);\n}\n}\n}\n}\n");
-        }
-    }
-
-    [Fact]
     public void LAccueilMontreLaVersionSimple()
     {
         // l'accueil et la boîte À propos affichent Application.ProductVersion, la version informative de l'exerciseur

@@ -46,7 +46,7 @@ public class TestsEditeurCours
     public void LaColorationSyntaxiqueEtSesCouleursEnregistreesPourLeProchainDemarrage()
     {
         string initData = Path.Combine(Ici, "Modeles", "_InitData.xml");
-        byte[] origine = File.ReadAllBytes(initData);
+        File.Delete(initData);   // premier démarrage : les couleurs par défaut, sans fichier
         try
         {
             using (Form shell = TestsExerciseur.Ouvrir())
@@ -76,7 +76,7 @@ public class TestsEditeurCours
             XmlDocument xml = new XmlDocument();
             xml.Load(initData);
             Assert.Equal(new[] { Color.Red.ToArgb(), Color.Purple.ToArgb(), Color.Orange.ToArgb() },
-                xml.SelectNodes("/InitCouleur/InitData/couleurs").Cast<XmlNode>().Select(n => int.Parse(n.InnerText)));
+                xml.SelectNodes("/*/InitData/couleurs").Cast<XmlNode>().Select(n => int.Parse(n.InnerText)));
 
             // au démarrage suivant, la ligne terminée par Entrée prend les couleurs enregistrées
             using (Form shell = TestsExerciseur.Ouvrir())
@@ -93,12 +93,12 @@ public class TestsEditeurCours
         }
         finally
         {
-            File.WriteAllBytes(initData, origine);
+            File.Delete(initData);
         }
     }
 
     [Fact]
-    public void IndenterToutCoupeLesLignesEtOteLesBlancsDeTete()
+    public void IndenterToutCoupeLesLignesEtMontreLesBlocsImbriques()
     {
         using (Form shell = TestsExerciseur.Ouvrir())
         {
@@ -116,10 +116,13 @@ public class TestsEditeurCours
             texte.Text = source;
             Champ<ToolStripButton>(editeur, "toolStripButtonIndent").PerformClick();
 
-            // Sous Mono, RichTextBox ignore SelectionIndent : l'indentation ne se voit pas. Restent la
-            // coupe après chaque accolade, instruction ou tête de bloc, et les blancs de tête ôtés ;
-            // le reste du texte ne change pas.
-            Assert.Equal("using System;\nclass A \n{\nstatic void Main() \n{\nint i = 0;\nif (i == 0)\ni++;\n}\n}\n", texte.Text);
+            // La coupe après chaque accolade, instruction ou tête de bloc ; les retraits, en blancs de
+            // tête, montrent les blocs imbriqués ; le reste du texte ne change pas.
+            Assert.Equal("using System;\nclass A \n{\nstatic void Main() \n{\nint i = 0;\nif (i == 0)\ni++;\n}\n}\n", string.Join("\n", texte.Lines.Select(l => l.TrimStart())));
+            Func<string, int> retrait = debut => { string l = texte.Lines.First(x => x.TrimStart().StartsWith(debut)); return l.Length - l.TrimStart().Length; };
+            Assert.True(retrait("static") > retrait("class"));
+            Assert.True(retrait("int i") > retrait("static"));
+            Assert.True(retrait("i++") > retrait("if"));
             Func<string, string> sansBlancs = s => new string(s.Where(c => !char.IsWhiteSpace(c)).ToArray());
             Assert.Equal(sansBlancs(source), sansBlancs(texte.Text));
             Assert.Equal("nombre de lignes = 11", Champ<ToolStripLabel>(editeur, "toolStripTextBoxNbrLignes").Text);
