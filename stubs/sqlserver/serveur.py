@@ -66,26 +66,21 @@ class Lecteur:
     def u16(self):
         return struct.unpack("<H", self.octets(2))[0]
 
-    def u32(self):
-        return struct.unpack("<I", self.octets(4))[0]
-
     def b_varchar(self):
         return self.octets(2 * self.u8()).decode("utf-16-le")
 
     def type_info(self):
+        """Type d'un paramètre ; sa longueur maximale (et la collation d'un nvarchar) est passée."""
         t = self.u8()
-        info = {"type": t}
         if t in (INTN, MONEYN):
-            info["taille"] = self.u8()
+            self.u8()
         elif t == NVARCHAR:
-            info["taille"] = self.u16()
-            self.octets(5)
+            self.octets(2 + 5)
         else:
             raise ErreurSql(8016, "Type de paramètre TDS non géré : 0x%02X" % t)
-        return info
+        return t
 
-    def valeur(self, info):
-        t = info["type"]
+    def valeur(self, t):
         if t == NVARCHAR:
             n = self.u16()
             return None if n == 0xFFFF else self.octets(n).decode("utf-16-le")
