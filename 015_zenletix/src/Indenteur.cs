@@ -443,11 +443,13 @@ namespace zenletix
             {
                 int debut = RichTexte.SelectionStart;
                 int fin = RichTexte.GetLineFromCharIndex(debut + RichTexte.SelectionLength);
+                int blancs = value / indentPixels * 4;
                 for (int n = RichTexte.GetLineFromCharIndex(debut); n <= fin; n++)
-                    if (FirstChar(n) != value / indentPixels * 4)
                 {
-                    RichTexte.Select(RichTexte.GetFirstCharIndexFromLine(n), FirstChar(n));
-                    RichTexte.SelectedText = new String(' ', value / indentPixels * 4);
+                    int avant = FirstChar(n);
+                    if (avant == blancs) continue;
+                    RichTexte.Select(RichTexte.GetFirstCharIndexFromLine(n), avant);
+                    RichTexte.SelectedText = new String(' ', blancs);
                     RichTexte.SelectionLength = 0;          // Mono : recale la sélection après le remplacement
                 }
                 RichTexte.Select(debut, 0);
