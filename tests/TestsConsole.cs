@@ -45,6 +45,9 @@ public class TestsConsole
         Assert.Equal("enschar.setOfCharException", x.GetType().FullName);
         Assert.Equal("Effacement impossible : élément 'z' non présent dans l'ensemble.", x.Message);
         Assert.Equal("abc", e.ToString());
+        // La différence ne retranche que les éléments communs, sans lever.
+        object cd = Outils.Creer("EnsChar", "enschar.setOfChar", "cd");
+        Assert.Equal("ab", Outils.Appeler(e.GetType(), "op_Subtraction", e, cd).ToString());
     }
 
     [Fact]
@@ -88,6 +91,21 @@ public class TestsConsole
         Assert.Equal(-1, rendu);
         Assert.Equal(new[] { "L'élément a, est déjà présent !" }, boites);
         Assert.Equal("a", e.ToString());
+    }
+
+    [Fact]
+    public void EnsGenericDifferenceEtRetraitDUnSousType()
+    {
+        object e1 = Outils.Creer("EnsGeneric", "ensgeneric.setOfChar"), e2 = Outils.Creer("EnsGeneric", "ensgeneric.setOfChar");
+        Outils.Appeler(e1, "Add", "abc");
+        Outils.Appeler(e2, "Add", "cd");
+        Assert.Equal("ab", new string((char[])Outils.Appeler(Outils.Appeler(e1.GetType().BaseType, "op_Subtraction", e1, e2), "ToArray")));
+        // Un string retiré d'un SetOf<object>.
+        Type t = Outils.Type("EnsGeneric", "ensgeneric.SetOf`1").MakeGenericType(typeof(object));
+        object objets = Activator.CreateInstance(t);
+        t.GetMethod("Add", new[] { typeof(object) }).Invoke(objets, new object[] { "x" });
+        Outils.Appeler(objets, "Remove", "x");
+        Assert.Equal(0, Outils.Appeler(objets, "get_Card"));
     }
 
     [Fact]

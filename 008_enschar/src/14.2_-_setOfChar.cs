@@ -118,15 +118,15 @@ namespace enschar
         public static setOfChar operator -
             (setOfChar e1, setOfChar e2)
         {
-            setOfChar e;
-            // Elements are removed only when e2 is wholly inside e1, because Remove throws on an
-            // absent element.
-            if (e1.Contient(e2))
+            setOfChar e, communs = e1 * e2;
+            // Only the elements shared with e2 are removed, because Remove throws on an absent
+            // element.
+            if (communs.Card != 0)
             {
                 // recopie de l'ens. initial en ens. résultat
                 e = new setOfChar(e1.ToString());
                 // retranchement des éléments de e2 à e
-                foreach (char c in e2)
+                foreach (char c in communs)
                     e.Remove(c);
                 // The copy is what gets trimmed, so e1 itself is left unchanged.
                 return e;

@@ -102,9 +102,9 @@ namespace ensgeneric
         public void Add(List<T> liste) { Add(liste.ToArray()); }
 
         public void Remove(T value) {
-            // value.GetType() throws on a null value; an element of a type derived from T is never
-            // removed because the types must match exactly.
-            if (value.GetType() == FTypeElement && Appartient(value))
+            // value.GetType() throws on a null value; an element of a type derived from T is
+            // removed too.
+            if (FTypeElement.IsAssignableFrom(value.GetType()) && Appartient(value))
                 { List.Remove(value) ; }
         }
         /// <summary>
@@ -156,9 +156,9 @@ namespace ensgeneric
             else if (e2.isVide) { return e1; }
             else
             {
-                // Removal happens only when e2 is wholly inside e1; otherwise e1 is returned
-                // unchanged, e.g. {1,2,3} - {3,4} gives {1,2,3}.
-                if (e1.Contient(e2))
+                // Shared elements are removed, e.g. {1,2,3} - {3,4} gives {1,2}; with none shared
+                // e1 itself is returned.
+                if (!(e1 * e2).isVide)
                 {
                     SetOf<T> resultat = new SetOf<T> (e1.ToArray());
                     foreach (T t in e2)
