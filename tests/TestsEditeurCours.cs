@@ -53,8 +53,9 @@ public class TestsEditeurCours
             {
                 Form editeur = TestsEditeur.Editeur(shell);
                 RichTextBox texte = TestsEditeur.Texte(editeur);
-                texte.Text = "using System;\n// commentaire\nclass A { string s = \"abc\"; }\n";
+                texte.Text = "using System;\n// commentaire\nclass A { string s = \"abc\"; string t = \"a\\\"b\"; int n; }\n";
                 Champ<ToolStripMenuItem>(editeur, "couleurStandtoolStripMenuItem").PerformClick();
+                Assert.Equal(Color.Blue.ToArgb(), CouleurA(texte, "int n").ToArgb());   // après une chaîne à guillemet échappé
                 Assert.Equal(Color.Blue.ToArgb(), CouleurA(texte, "using").ToArgb());
                 Assert.Equal(Color.Blue.ToArgb(), CouleurA(texte, "string", 5).ToArgb());
                 Assert.Equal(Color.Black.ToArgb(), CouleurA(texte, "System").ToArgb());
@@ -112,20 +113,20 @@ public class TestsEditeurCours
             Assert.Equal("isDebutDefautFermeture", Outils.Appeler(langage, "RechercherCode", "while").ToString());
             Assert.Equal("isStartBloc", Outils.Appeler(langage, "RechercherCode", "{").ToString());
 
-            string source = "using System;\nclass A {\n      static void Main() { int i = 0;\nif (i == 0) i++;\n   }\n}\n";
+            string source = "using System;\nclass A {\n      static void Main() { int i = 0;\nif (i == 0) i++;\nif (\")\" == \")\") i++;\n   }\n}\n";
             texte.Text = source;
             Champ<ToolStripButton>(editeur, "toolStripButtonIndent").PerformClick();
 
             // La coupe après chaque accolade, instruction ou tête de bloc ; les retraits, en blancs de
             // tête, montrent les blocs imbriqués ; le reste du texte ne change pas.
-            Assert.Equal("using System;\nclass A \n{\nstatic void Main() \n{\nint i = 0;\nif (i == 0)\ni++;\n}\n}\n", string.Join("\n", texte.Lines.Select(l => l.TrimStart())));
+            Assert.Equal("using System;\nclass A \n{\nstatic void Main() \n{\nint i = 0;\nif (i == 0)\ni++;\nif (\")\" == \")\")\ni++;\n}\n}\n", string.Join("\n", texte.Lines.Select(l => l.TrimStart())));
             Func<string, int> retrait = debut => { string l = texte.Lines.First(x => x.TrimStart().StartsWith(debut)); return l.Length - l.TrimStart().Length; };
             Assert.True(retrait("static") > retrait("class"));
             Assert.True(retrait("int i") > retrait("static"));
             Assert.True(retrait("i++") > retrait("if"));
             Func<string, string> sansBlancs = s => new string(s.Where(c => !char.IsWhiteSpace(c)).ToArray());
             Assert.Equal(sansBlancs(source), sansBlancs(texte.Text));
-            Assert.Equal("nombre de lignes = 11", Champ<ToolStripLabel>(editeur, "toolStripTextBoxNbrLignes").Text);
+            Assert.Equal("nombre de lignes = 13", Champ<ToolStripLabel>(editeur, "toolStripTextBoxNbrLignes").Text);
             // le texte est recoloré et le bouton revient
             Assert.Equal(Color.Blue.ToArgb(), CouleurA(texte, "static").ToArgb());
             Assert.True(Champ<ToolStripButton>(editeur, "toolStripButtonIndent").Enabled);
@@ -237,6 +238,11 @@ public class TestsEditeurCours
                 Assert.StartsWith("// Exercice objet : complétez la classe, puis testez-la dans Main\n", texte.Text);
                 Champ<ToolStripButton>(editeur, "toolStripButtonObjetRep").PerformClick();
                 Assert.StartsWith("// Correction : héritage Personne / Etudiant\n", texte.Text);
+                // le travail en cours reste quand on revient aux onglets des exercices
+                texte.Text = "// mon travail\n";
+                onglets.SelectedTab = Champ<TabPage>(editeur, "tabPageExosAlgo");
+                onglets.SelectedTab = Champ<TabPage>(editeur, "tabPageExosObjet");
+                Assert.Equal("// mon travail\n", texte.Text);
 
                 // un exemple coché sur deux : le thème affiche 50 %, et la progression l'écrit
                 planCs.Nodes[0].Nodes[0].Checked = true;

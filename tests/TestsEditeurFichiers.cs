@@ -18,10 +18,10 @@ public class TestsEditeurFichiers
 
     /// <summary>Clique le bouton ou le menu nommé ; la boîte de fichier de Mono reçoit le chemin et, pour
     /// l'enregistrement, le format choisi (0 : RTF .cs, 1 : texte, 2 : HTML).</summary>
-    static void Fichier(Form editeur, string bouton, string dialogue, string chemin, int format = 0)
+    static System.Collections.Generic.List<string> Fichier(Form editeur, string bouton, string dialogue, string chemin, int format = 0)
     {
         FileDialog boite = Champ<FileDialog>(editeur, dialogue);
-        Outils.FermerBoites(() => Champ<ToolStripItem>(editeur, bouton).PerformClick(), d =>
+        return Outils.FermerBoites(() => Champ<ToolStripItem>(editeur, bouton).PerformClick(), d =>
         {
             Outils.Champ<ComboBox>(boite, "fileTypeComboBox").SelectedIndex = format;
             Outils.Champ<ComboBox>(boite, "fileNameComboBox").Text = chemin;
@@ -42,6 +42,23 @@ public class TestsEditeurFichiers
             Assert.EndsWith(" : enreg.cs", editeur.Text);
             Fichier(editeur, "saveToolStripButton", "saveFileDialog1", txt, 1);
             Fichier(editeur, "saveToolStripButton", "saveFileDialog1", html, 2);
+
+            // par-dessus un fichier en lecture seule : la boîte le dit, et le texte reste à sauver
+            string bloque = Path.Combine(Ici, "Sources", "bloque.cs");
+            File.WriteAllText(bloque, "");
+            System.Diagnostics.Process.Start("chattr", "+i " + bloque).WaitForExit();
+            try
+            {
+                TestsEditeur.Texte(editeur).AppendText("\n");
+                Champ<SaveFileDialog>(editeur, "saveFileDialog1").OverwritePrompt = false;   // le remplacement accepté
+                Assert.Contains("Le fichier [bloque.cs] est en lecture seule.\r\n\r\nSauvegardez sous un autre nom.", Fichier(editeur, "saveToolStripButton", "saveFileDialog1", bloque, 0));
+                Assert.EndsWith(" : enreg.html", editeur.Text);
+                Assert.False(Champ<bool>(editeur, "isSave"));
+            }
+            finally
+            {
+                System.Diagnostics.Process.Start("chattr", "-i " + bloque).WaitForExit();
+            }
         }
         string rtf = File.ReadAllText(cs);
         Assert.StartsWith("{\\rtf", rtf);

@@ -61,6 +61,17 @@ public class TestsExerciseur
         positions.Load("Positions.xml");
         Assert.Equal("650", ((XmlElement)positions.DocumentElement.SelectSingleNode("exerciseur")).GetAttribute("Width"));
         Assert.Equal("C# objet", ((XmlElement)positions.DocumentElement.SelectSingleNode("exerciseur")).GetAttribute("onglet"));
+
+        // premier démarrage, sans Positions.xml : les fenêtres s'ouvrent, et la fermeture l'écrit
+        File.Delete("Positions.xml");
+        using (Form shell = (Form)Outils.Creer("Exerciseur", "zenletix.MDIFormerNetCs_S1"))
+        {
+            shell.Show();
+            Assert.True(Fille(shell, "exerciseur").Visible);
+            shell.Close();
+        }
+        positions.Load("Positions.xml");
+        Assert.Equal("Modèles", ((XmlElement)positions.DocumentElement.SelectSingleNode("exerciseur")).GetAttribute("onglet"));
     }
 
     [Fact]
@@ -122,6 +133,13 @@ public class TestsExerciseur
             Splash().Close();
             Outils.CliquerA(exerciseur.Parent, 300, 250);
             Assert.Same(exerciseur, shell.ActiveMdiChild);
+
+            // un lien de la page vers un source en texte simple le charge dans l'exerciseur
+            string source = Path.GetFullPath("lien.cs");
+            File.WriteAllText(source, "class Lien\n{\n}\n");
+            Form navigateur = Fille(shell, "afficheHtmlPdf");
+            Outils.Appeler(navigateur, "webbrowser_Navigating", navigateur, new WebBrowserNavigatingEventArgs(new Uri(source), ""));
+            Assert.Equal("class Lien\n{\n}", Outils.Champ<RichTextBox>(exerciseur, "richTextBoxEditeur").Text.TrimEnd('\n'));
         }
     }
 

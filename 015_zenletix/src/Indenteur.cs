@@ -693,10 +693,22 @@ namespace zenletix
             // an unmatched ')' pops it.
             Pile.Push(sentinelle);
             Boolean ouvertAuMoins1=false;
+            char guillemet = ' ';       //délimiteur du littéral en cours, ' ' hors littéral
             int rangC = 0;
             for (; rangC < Expr.Length; rangC++)
             {
-                if (Expr[rangC] == '(')
+                // Brackets inside a string or char literal are not counted.
+                if (guillemet != ' ')
+                {
+                    if (Expr[rangC] == '\\')
+                        rangC++;
+                    else if (Expr[rangC] == guillemet)
+                        guillemet = ' ';
+                    continue;
+                }
+                if (Expr[rangC] == '"' || Expr[rangC] == '\'')
+                    guillemet = Expr[rangC];
+                else if (Expr[rangC] == '(')
                 {
                     Pile.Push("(");
                     ouvertAuMoins1 = true;
@@ -981,8 +993,8 @@ namespace zenletix
                 if (MotIs == MotsLimites.IsStartCommentMulti)                // pour debut de commentaire multi ligne
                 {       
                     RangRelatif = rang;               //pointe sur le mot suivant 
-                    while (RangRelatif < Ligne.Length && MotIsBloc != CategLexeme.IsEndComment)
-                        ExtraitMot(Ligne, ref RangRelatif, ref motRelatif, ref MotIs, ref MotIsBloc);
+                    while (RangRelatif < L2.TrimStart(tabuls).Length && MotIsBloc != CategLexeme.IsEndComment)
+                        ExtraitMot(L2.TrimStart(tabuls), ref RangRelatif, ref motRelatif, ref MotIs, ref MotIsBloc);
                     if (MotIs == MotsLimites.IsEndCommentMulti)
                     {
                         L1 = L1 + " " + L2;
@@ -1699,7 +1711,7 @@ namespace zenletix
                             LesMots.Add(new structMots(Mot, Categ));
                             //struct sans valeur pour lire derniere valeur
                             //et sauter les lignes vides
-                            while ((Nom.Length == 0) &&
+                            while ((myFile.Peek() == '\r' || myFile.Peek() == '\n') &&
                                                 (!myFile.EndOfStream))
                                 S2 = myFile.ReadLine();
                         }

@@ -123,7 +123,7 @@ namespace zenletix
                     e.Cancel = true;
                     MDIFormerNetCs_S1.appliFormNetCs.exerciseur.splitContainerV.Panel2Collapsed = false;
                     MDIFormerNetCs_S1.appliFormNetCs.exerciseur.toolStripButtonAligner_Click(sender, e);                    
-                    MDIFormerNetCs_S1.appliFormNetCs.exerciseur.richTextBoxEditeur.LoadFile(e.Url.LocalPath);
+                    MDIFormerNetCs_S1.appliFormNetCs.exerciseur.richTextBoxEditeur.LoadFile(e.Url.LocalPath, File.ReadAllText(e.Url.LocalPath).StartsWith(@"{\rtf") ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText);
                     MDIFormerNetCs_S1.appliFormNetCs.exerciseur.Show();
                     MDIFormerNetCs_S1.appliFormNetCs.exerciseur.BringToFront();
                     MDIFormerNetCs_S1.appliFormNetCs.exerciseur.toolStripButtonCompile.Enabled = true;
@@ -165,6 +165,7 @@ namespace zenletix
             proc1.StartInfo.UseShellExecute = false;
             proc1.StartInfo.RedirectStandardOutput = false;
             proc1.Start();
+            proc1.Dispose();    // le programme lancé continue ; seul son handle est libéré
         }
 
         #region La fonction de rappel onclick  en .exec

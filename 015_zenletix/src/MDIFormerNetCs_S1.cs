@@ -219,20 +219,26 @@ namespace zenletix
         private void savePosToXml()
         {
             XmlTextWriter writer = new XmlTextWriter("Positions.xml", Encoding.UTF8);
-            writer.WriteStartDocument();
-            writer.WriteRaw("\r\n");
-            writer.WriteStartElement("Positions");
-            writer.WriteRaw("\r\n");
-            writePosXml(writer, this, "ParentMDI");
-            writer.WriteRaw("\r\n");
-            if (exerciseur != null) writePosXml(writer, exerciseur, "exerciseur");
-            writer.WriteRaw("\r\n");
-            if (afficheHtmlPdf != null) writePosXml(writer, afficheHtmlPdf, "afficheHtmlPdf");
-            writer.WriteRaw("\r\n");
-            if (plan != null) writePosXml(writer, plan, "plan");
-            writer.WriteRaw("\r\n");
-            writer.WriteEndElement();
-            writer.Close();
+            try
+            {
+                writer.WriteStartDocument();
+                writer.WriteRaw("\r\n");
+                writer.WriteStartElement("Positions");
+                writer.WriteRaw("\r\n");
+                writePosXml(writer, this, "ParentMDI");
+                writer.WriteRaw("\r\n");
+                if (exerciseur != null) writePosXml(writer, exerciseur, "exerciseur");
+                writer.WriteRaw("\r\n");
+                if (afficheHtmlPdf != null) writePosXml(writer, afficheHtmlPdf, "afficheHtmlPdf");
+                writer.WriteRaw("\r\n");
+                if (plan != null) writePosXml(writer, plan, "plan");
+                writer.WriteRaw("\r\n");
+                writer.WriteEndElement();
+            }
+            finally
+            {
+                writer.Close();
+            }
         }
 
         /// <summary>
@@ -282,6 +288,12 @@ namespace zenletix
                         break;
                     }
                 }
+            }
+            catch (System.IO.FileNotFoundException)
+            {
+                // First start: no positions saved yet, the creation sizes and the "Modèles" tab
+                // stay.
+                ongletExoSelect = "Modèles";
             }
             finally
             {

@@ -242,6 +242,7 @@ namespace zenletix
 			float x=e.MarginBounds.Left;
 			float y=e.MarginBounds.Top;
 			Font fnt=new Font("Arial",10);
+			StringFormat format=new StringFormat();
 			float lineHeigth=0;
 			float lineToPrint=0;
 			string tmpStr=null;
@@ -251,9 +252,9 @@ namespace zenletix
 
 			//********** bloc de comptage et comptage primaire du nombre de pages **************
 			int nbreLignesPage= (int)((e.MarginBounds.Height)/(fnt.GetHeight(e.Graphics)));
-			// The page count is lines / per-page + 1. For example, 130 lines at 62 per page gives
-			// 130/62 + 1 = 3 pages.
-			int nbrPagesPourLeTexte=(richTextBoxEditeur.Lines.Length /nbreLignesPage)+1;
+			// The page count is lines / per-page, rounded up. For example, 130 lines at 62 per page
+			// gives 3 pages, and 124 lines gives 2.
+			int nbrPagesPourLeTexte=(richTextBoxEditeur.Lines.Length+nbreLignesPage-1)/nbreLignesPage;
 			//*********************************************************************************
 			
 			int debIndex=comptPage*nbreLignesPage;
@@ -276,7 +277,7 @@ namespace zenletix
 				
 				lineHeigth=y+((indice-debIndex)*fnt.GetHeight(e.Graphics)); //incrémentation du y
 				lineToPrint=lineDecalage+x;
-				e.Graphics.DrawString(tmpStr,fnt,System.Drawing.Brushes.Black,lineToPrint,lineHeigth,new StringFormat());
+				e.Graphics.DrawString(tmpStr,fnt,System.Drawing.Brushes.Black,lineToPrint,lineHeigth,format);
 				// ajout pour prise en compte du décalage avec le .SelectionIndent
 			}
 			indentTout=false;
@@ -285,6 +286,8 @@ namespace zenletix
 			if (comptPage<nbrPagesPourLeTexte) e.HasMorePages=true;
 			else e.HasMorePages=false;
 			richTextBoxEditeur.Enabled=true;
+			format.Dispose();
+			fnt.Dispose();
 		}
 
 		private void imprimerToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -568,11 +571,16 @@ namespace zenletix
 			Appliexec.Start();
 			
 			// These properties are read just after Start. Once the process has exited, reading
-			// them throws InvalidOperationException.
-			Appliexec.PriorityBoostEnabled=true; // augmente demande de priorité
-			string Apppriority=Appliexec.PriorityClass.ToString();
-			string Appliws= Appliexec.WorkingSet64.ToString();
-			string Applivm= Appliexec.VirtualMemorySize64.ToString();
+			// them throws InvalidOperationException, and they stay ".....".
+			string Apppriority=".....", Appliws=".....", Applivm=".....";
+			try
+			{
+				Appliexec.PriorityBoostEnabled=true; // augmente demande de priorité
+				Apppriority=Appliexec.PriorityClass.ToString();
+				Appliws= Appliexec.WorkingSet64.ToString();
+				Applivm= Appliexec.VirtualMemorySize64.ToString();
+			}
+			catch (InvalidOperationException) { }
 			string Applielapsetime= Path.GetFileNameWithoutExtension(Appliexec.StartInfo.FileName);
 			
 			string ApplielID=Appliexec.Id.ToString();
@@ -624,7 +632,9 @@ namespace zenletix
 			string s="....."; string wss=".....";string vms=".....";string swsp=".....";string iderr=".....";
 			
 			Appliexec.BeginErrorReadLine();	// ligne pour le stream d'erreur
-			string titreProcess=Appliexec.ProcessName;
+			string titreProcess=swsp;
+			try { titreProcess=Appliexec.ProcessName; }
+			catch (InvalidOperationException) { }	// déjà terminé : le titre reste "....."
 			// This blocks the UI thread until the child exits. With asynchronous stderr reading,
 			// the parameterless WaitForExit also waits for the stream to end, so ErreursStr is
 			// complete before the writer is closed.
@@ -671,6 +681,7 @@ namespace zenletix
 							catch (System.UnauthorizedAccessException) {
 								
 								MessageBox.Show("Le fichier ["+Path.GetFileName(saveFileDialog1.FileName)+"] est en lecture seule.\r\n\r\nSauvegardez sous un autre nom.","Impossible de sauvegarder");
+								return;
 							}
 					}
 					else if (saveFileDialog1.FilterIndex==2) 
@@ -766,8 +777,9 @@ namespace zenletix
 			{
 				ExecuteFile("WindowsInspect.exe");
 			}
-			catch(System.Exception)
+			catch(System.Exception ex)
 			{
+				MessageBox.Show(ex.Message,"Impossible de lancer l'inspecteur");
 			}
 		}
 		//\\

@@ -315,8 +315,8 @@ namespace zenletix
 
         private void richTextBoxEditeur_MouseDoubleClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            // The length check keeps the index off an empty text.
-            if (richTextBoxEditeur.Text.Length != 0)
+            // The check keeps the index off an empty text and off the end of the text.
+            if (richTextBoxEditeur.SelectionStart < richTextBoxEditeur.Text.Length)
                 if (richTextBoxEditeur.Text[richTextBoxEditeur.SelectionStart] == '{')
                     selectUnBloc(Color.Yellow);
         }
@@ -560,17 +560,18 @@ namespace zenletix
             }
             // Each tree needs at least one node. The Algo and Objet trees are recounted on every
             // visit, but PlanCs and Test only while no node is selected, i.e. on the first visit.
-            // The counts must exist before a click in the tree, since calculStat reads them.
+            // The counts must exist before a click in the tree, since calculStat reads them. The
+            // root is selected only on the first visit, since a new selection reloads the editor.
             if (tabControlWork.SelectedTab == tabPageExosAlgo)
             {
                 this.treeViewExosAlgo.ExpandAll();
-                treeViewExosAlgo.SelectedNode = treeViewExosAlgo.Nodes[0];
+                if (treeViewExosAlgo.SelectedNode == null) treeViewExosAlgo.SelectedNode = treeViewExosAlgo.Nodes[0];
                 majCasesCochees(treeViewExosAlgo, out nbrEnfPlanAlgo);
             }
             else if (tabControlWork.SelectedTab == tabPageExosObjet)
             {
                 treeViewExosObjet.ExpandAll();
-                treeViewExosObjet.SelectedNode = treeViewExosObjet.Nodes[0];
+                if (treeViewExosObjet.SelectedNode == null) treeViewExosObjet.SelectedNode = treeViewExosObjet.Nodes[0];
                 majCasesCochees(treeViewExosObjet, out nbrEnfPlanObjet);
             }
             else if (tabControlWork.SelectedTab == tabPageConcis)

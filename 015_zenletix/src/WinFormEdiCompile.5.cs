@@ -77,14 +77,13 @@ namespace zenletix
         /// </summary>
         internal void numeroterLignes()
         {
-            // Lines.Length is 0 for empty text; the margin then keeps its old numbers and is still
-            // shown.
+            // Lines.Length is 0 for empty text; the margin is then emptied and still shown.
             int nbLignes = richTextBoxEditeur.Lines.Length;
+            // Rebuilt from scratch so the numbers always match the current line count, one
+            // number per line.
+            richTextBoxLignes.Text = "";
             if (nbLignes != 0)
             {
-                // Rebuilt from scratch so the numbers always match the current line count, one
-                // number per line.
-                richTextBoxLignes.Text = "";
                 for (int i = 1; i <= nbLignes; i++)
                     richTextBoxLignes.AppendText(Convert.ToString(i) + "\n");
             }

@@ -348,8 +348,8 @@ namespace zenletix
         private void richTextBoxEditeur_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
         {
             string[] fileList = (string[])e.Data.GetData(DataFormats.FileDrop);
-            // Only a drop of exactly one file is loaded; dropping several files does nothing.
-            if (fileList.Length == 1)
+            // Only a drop of exactly one .txt or .cs file is loaded; anything else does nothing.
+            if (fileList.Length == 1 && (fileList[0].EndsWith(".txt") || fileList[0].EndsWith(".cs")))
             {
                 nomFichier = Path.GetFileName(fileList[0]);
                 this.Text = titre + " : " + nomFichier;
@@ -422,13 +422,13 @@ namespace zenletix
                 }
                 if ((temp[j] == '\"' || temp[j] == '\'') && j != 0)
                 {
-                    // Only a double quote toggles stringEnCours. For a char literal opened by '
-                    // the flag is already false, so the first later unescaped quote closes it.
-                    stringEnCours ^= (temp[j] == '\"');
                     // cas des écritures "\"" ou '\'' :
                     // le char " est neutralisé
                     if (temp[j - 1] == '\\')
                         continue;
+                    // Only a double quote toggles stringEnCours. For a char literal opened by '
+                    // the flag is already false, so the first later unescaped quote closes it.
+                    stringEnCours ^= (temp[j] == '\"');
 
                     if (!stringEnCours)
                     {
@@ -442,8 +442,8 @@ namespace zenletix
             // takes in the newline.
             if (numCharNext == -1)  //fin du texte acquise, pas de fin de **string** presumée
                 numCharNext = temp.IndexOf('\n') + 2;
-            if (numCharNext == -1) //si pas de fin de ligne reste sentinelle
-                numCharNext = temp.IndexOf(sentinelle);
+            if (numCharNext == 1) //si pas de fin de ligne reste sentinelle
+                numCharNext = temp.IndexOf(sentinelle) + 1;
 
             DebutMot = i;
             this.richTextBoxEditeur.SelectionStart = DebutMot + posLigne;
@@ -558,7 +558,7 @@ namespace zenletix
                     // Jumps past the comment so its content is never scanned for keywords or
                     // quotes.
                     if (numCharNext > 0)
-                        i += numCharNext - 1;
+                        i = j + numCharNext - 1;
                     DebutMot = i;
                     continue;
                 }
@@ -870,11 +870,11 @@ namespace zenletix
         /// </summary>
         private void InitCompiler()
         {
-            // construction de répertoires adéquats
-            if (!Directory.Exists("Exec")) Directory.CreateDirectory("Exec");
-            if (!Directory.Exists("Sources")) Directory.CreateDirectory("Sources");
-            if (!Directory.Exists("Aide")) Directory.CreateDirectory("Aide");
-            if (!Directory.Exists("MSIL")) Directory.CreateDirectory("MSIL");
+            // construction de répertoires adéquats, dans le dossier de l'application
+            if (!Directory.Exists(appPath + @"\Exec")) Directory.CreateDirectory(appPath + @"\Exec");
+            if (!Directory.Exists(appPath + @"\Sources")) Directory.CreateDirectory(appPath + @"\Sources");
+            if (!Directory.Exists(appPath + @"\Aide")) Directory.CreateDirectory(appPath + @"\Aide");
+            if (!Directory.Exists(appPath + @"\MSIL")) Directory.CreateDirectory(appPath + @"\MSIL");
 
             // Student programs can use only types from these assemblies. Adding a namespace
             // requires adding its DLL here.
