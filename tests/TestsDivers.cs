@@ -82,4 +82,27 @@ public class TestsDivers
             Assert.Equal(4, Outils.Champ<int>(f, "y1"));
         }
     }
+
+    [Fact]
+    public void PuzzleChaqueDonneEstSoluble()
+    {
+        using (Form f = (Form)Outils.Creer("Puzzle", "milerix.net.demos.Puzzle.WinForm"))
+        {
+            f.Show();
+            Label[] pieces = Outils.Champ<Label[]>(f, "mylabels");
+            for (int donne = 0; donne < 20; donne++)
+            {
+                Outils.Appeler(f, "melt");
+                // Trou en colonne 4, ligne 4 : soluble seulement si les inversions sont en nombre pair.
+                int inversions = 0;
+                for (int i = 1; i < 16; i++)
+                    for (int j = i + 1; j < 16; j++)
+                        if (Outils.Champ<int>(pieces[i], "y") * 4 + Outils.Champ<int>(pieces[i], "x")
+                            > Outils.Champ<int>(pieces[j], "y") * 4 + Outils.Champ<int>(pieces[j], "x"))
+                            inversions++;
+                Assert.Equal(0, inversions % 2);
+                Assert.Null(Piece(pieces, 4, 4));
+            }
+        }
+    }
 }

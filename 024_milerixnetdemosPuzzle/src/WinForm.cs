@@ -108,6 +108,7 @@ namespace milerix.net.demos.Puzzle
         {
             Random random = new Random();
             int hasard, nbrplaces=0, xcompteur=1, ycompteur=1;
+            bool impaire = false;
             for (hasard =1; hasard <16;hasard++)
             {
                 mylabels[hasard].place = false;
@@ -119,6 +120,9 @@ namespace milerix.net.demos.Puzzle
                 hasard = random.Next(15)+1;
                 if (!mylabels[hasard].place)
                 {
+                    // Each smaller tile still unplaced lands after this one: one inversion each.
+                    for (int i=1; i<hasard; i++)
+                        if (!mylabels[i].place) impaire = !impaire;
                     nbrplaces++;
                     mylabels[hasard].place = true;
                     mylabels[hasard].Visible = true;
@@ -140,6 +144,20 @@ namespace milerix.net.demos.Puzzle
             // Fifteen tiles fill every cell but the last, so the gap starts at column 4, row 4.
             x1 =4;
             y1 =4;
+
+            // With the gap in its home cell only an even number of inversions can be solved, so an
+            // odd deal swaps the cells of tiles 1 and 2, which makes it even.
+            if (impaire)
+            {
+                int x = mylabels[1].x, y = mylabels[1].y;
+                System.Drawing.Point location = mylabels[1].Location;
+                mylabels[1].x = mylabels[2].x;
+                mylabels[1].y = mylabels[2].y;
+                mylabels[1].Location = mylabels[2].Location;
+                mylabels[2].x = x;
+                mylabels[2].y = y;
+                mylabels[2].Location = location;
+            }
         }
 
         private void WinForm_Load(object sender, System.EventArgs e)
