@@ -41,6 +41,17 @@ namespace zenletix
             initcontextMenuStripBloc();
         }
 
+        // The tooltip and the menu belong to this block alone: they go with it.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                toolTipGC.Dispose();
+                contextMenuStripBloc.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void initcontextMenuStripBloc()
         {
             this.contextMenuStripBloc.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripMenuItemDispose, this.toolStripMenuItemKeepAlive, this.toolStripMenuItemNull });
@@ -80,7 +91,8 @@ namespace zenletix
         private void toolStripMenuItemDispose_Click(object sender, EventArgs e)
         {
             // Only the generation that parents the block has its counter and list reduced; a block
-            // with no matching parent is disposed without touching any counter or nbrObjDetruits.
+            // with no matching parent is disposed without touching any generation counter or
+            // nbrObjDetruits.
             if (this.Parent == owner.generation0)
             {
                 owner.memG0Allouee -= this.Width;
@@ -105,6 +117,9 @@ namespace zenletix
                 owner.blocsGros.Remove(this);
                 FormSimulGC.nbrObjDetruits++;
             }
+            // A block set to null and then disposed no longer counts as deactivated.
+            if (this.BackColor == FormSimulGC.objetLostColor)
+                FormSimulGC.nbrObjDesactives--;
             // Disposing removes the control from its parent, so the generation test must run
             // first.
             base.Dispose();
