@@ -64,7 +64,7 @@ class GenererExpr {
 
     private void terme () {
         int a = Alea(4);
-        if ((a<=3)&(a>=1)) expos(); else {
+        if ((a<=3)&(a>=1)) coeff(); else {
             coeff();
             Oper_1();
             coeff();
