@@ -50,7 +50,9 @@ class NumeroInsee
     static void afficherDetails(string num)
     {
         Console.WriteLine("sexe = " + (enumSexe)Convert.ToInt32(Sexe));
-        Console.WriteLine("année = 19" + Annee);
+        // Le siècle n'est pas dans le numéro : une année qui dépasse celle en cours est du siècle
+        // passé, les autres sont de ce siècle.
+        Console.WriteLine("année = " + (Convert.ToInt32(Annee) > DateTime.Now.Year % 100 ? "19" : "20") + Annee);
         Console.WriteLine("mois = " + (enumMois)Convert.ToInt32(Mois));
         Console.WriteLine("Dépt. = " + Depart);
         Console.WriteLine("n° commune = " + Commune);
@@ -62,10 +64,11 @@ class NumeroInsee
     /// Cette méthode effectue la vérification complete d'un numéro à 15 chiffres :
     ///  - longueur = 15
     ///  - sexe = 1 ou 2
-    ///  - annee dans [1..99]
+    ///  - annee dans [0..99]
     ///  - mois dans [1..12]
-    ///  - depart dans [1..99]
-    ///  - clef = [97 - ((numero) MODULO 97)] où numero est constitué des 13 chiffres précédant la clef
+    ///  - depart dans [1..99], ou 2A, 2B pour la Corse
+    ///  - clef = [97 - ((numero) MODULO 97)] où numero est constitué des 13 chiffres précédant la clef,
+    ///    2A y comptant pour 19 et 2B pour 18
     /// </summary>
     /// <param name="num">Le numero de SS</param>
     /// <returns>true si le num est valide</returns>
@@ -80,9 +83,9 @@ class NumeroInsee
             // The fields are static and shared, so they must be loaded before afficherDetails
             // reads them.
             chargerChamps(champs);
-            // This runs before any range check. A non-numeric sex or month makes Convert.ToInt32
-            // throw, and Main reports it as an input incident. An out-of-range number still casts
-            // to the enum and prints as the bare number.
+            // This runs before any range check. A non-numeric sex, year or month makes
+            // Convert.ToInt32 throw, and Main reports it as an input incident. An out-of-range number
+            // still casts to the enum and prints as the bare number.
             afficherDetails(num);
             // vérifier le code sexe
             if (Sexe != "1" && Sexe != "2")
@@ -91,7 +94,7 @@ class NumeroInsee
                 Resultat = false;
             }
             // vérifier l'année
-            if (Convert.ToInt32(Annee) < 1 || Convert.ToInt32(Annee) > 99)
+            if (Convert.ToInt32(Annee) < 0 || Convert.ToInt32(Annee) > 99)
             {
                 Console.WriteLine("Code année incorrect");
                 Resultat = false;
@@ -102,13 +105,13 @@ class NumeroInsee
                 Console.WriteLine("Code mois incorrect");
                 Resultat = false;
             }
-            if (Convert.ToInt32(Depart) < 1 || Convert.ToInt32(Depart) > 99)
+            if (Depart != "2A" && Depart != "2B" && (Convert.ToInt32(Depart) < 1 || Convert.ToInt32(Depart) > 99))
             {
                 Console.WriteLine("Code Depart incorrect");
                 Resultat = false;
             }
             // vérifier la clé
-            long numero = Convert.ToInt64(num.Substring(0, 13));
+            long numero = Convert.ToInt64(num.Substring(0, 5) + Depart.Replace("2A", "19").Replace("2B", "18") + Commune);
             // The key is 97 minus the remainder, so it ranges from 1 to 97. A remainder of 0 gives
             // 97, and a remainder of 96 gives 1, which prints as "01".
             int CalculClef = 97 - (int)(numero % 97);
