@@ -27,7 +27,7 @@ public class TestsInterpreteur
     /// <summary>Tape le programme, clique Exécuter en répondant aux lectures ; rend écritures et trace.</summary>
     static string[] Executer(string programme, params string[] reponses)
     {
-        TextWriter console = Console.Out;   // Lancer laisse la console sur son fichier fermé
+        TextWriter console = Console.Out;   // Lancer rend la console à la sortie standard, non à celle-ci
         using (Form f = (Form)Outils.Creer("Interpreteur", "zenletix.FInterprete"))
         {
             f.Show();

@@ -181,20 +181,27 @@ namespace zenletix
             int etat;
             StreamWriter sw = new StreamWriter("output.ucp"); // on initialise un objet StreamWriter
             Console.SetOut(sw); // on définit la console vers l'objet StreamWriter
-            Exec(prog, out etat); // appel de l'analyseur
-
-            // traitement de l'état résultat
-            if (etat == 0)
+            try
             {
-                Console.WriteLine("Blocage erreur de syntaxe :");
-                // numcar points one past the blocking character, so the substring stops just
-                // before it. The index is counted on the filtered string given to Exec; if prog is
-                // not filtered, the positions can differ.
-                Console.WriteLine(prog.Substring(0, numcar - 1) + "<<-- Erreur.");
+                Exec(prog, out etat); // appel de l'analyseur
+
+                // traitement de l'état résultat
+                if (etat == 0)
+                {
+                    Console.WriteLine("Blocage erreur de syntaxe :");
+                    // numcar points one past the blocking character, so the substring stops just
+                    // before it. The index is counted on the filtered string given to Exec; if prog is
+                    // not filtered, the positions can differ.
+                    Console.WriteLine(prog.Substring(0, numcar - 1) + "<<-- Erreur.");
+                }
+                else Console.WriteLine("Exécution terminée.");
             }
-            else Console.WriteLine("Exécution terminée.");
-            // retour en mode console standard
-            Console.Out.Close();
+            finally
+            {
+                // retour en mode console standard, même si Exec lève
+                Console.Out.Close();
+                Console.SetOut(new StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true });
+            }
         }
 
         public InterpreteurAbstr() { }

@@ -15,13 +15,15 @@ namespace zenletix
 
         protected override void Lire(char symb, out int x)
         {
-            // A new dialog is opened for each read. The call blocks until it is closed.
+            // A new dialog is opened for each read, and disposed once its text is read. The call
+            // blocks until it is closed.
             ficheIhm.formSaisie = new FEntree();
             ficheIhm.formSaisie.labelEntree.Text = "Entrez " + symb + " : ";
             ficheIhm.formSaisie.ShowDialog(ficheIhm);
             // Convert.ToInt32 throws FormatException or OverflowException on input that is not a
             // valid integer, and that stops Exec part way through.
             x = Convert.ToInt32(ficheIhm.formSaisie.textBoxEntree.Text);
+            ficheIhm.formSaisie.Dispose();
         }
 
         protected override void Ecrire(char symb, int x)
