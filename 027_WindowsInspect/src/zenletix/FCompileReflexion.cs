@@ -453,6 +453,9 @@ namespace zenletix
 			}
 			catch (Exception e1)
 			{
+				// la grille quitte l'assembly précédente : elle montre la liste vide qui sera sauvée
+				dataGridClass.SetDataBinding(null, "");
+				dataGridClass.CaptionText = nomExe;
 				MessageBox.Show("Exception dans l'assembly : [ " + nomExe + " ]\n" + e1.Message,"Erreur de chargement d'assembly",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 			}
 		}
@@ -465,28 +468,25 @@ namespace zenletix
 			// With no binding flags this returns public instance and static methods, including
 			// inherited ones and property accessors.
 			System.Reflection.MethodInfo[] typ = uneClasse.GetMethods();
-			// The name is recorded even when the type has no public methods. In that case the
-			// previous method table and binding are left as they were.
+			// The name is recorded and the method table rebuilt even when the type has no public
+			// methods, so an empty interface shows and saves an empty list.
 			nomFirstClasse = uneClasse.Name;
 			
-			if(typ.Length != 0)
+			DataSetInspectMeth = new DataSet("inspectionMeth");
+			DataTableInspectMeth = new DataTable("inspecteurMeth");
+			myDataColumn = new DataColumn("Méthodes",typeof(System.String));
+			//ajout colonne a la data table
+			this.DataTableInspectMeth.Columns.Add(myDataColumn);
+			//boucle de methode jusqua le parcour entier des methodes
+			foreach(System.Reflection.MethodInfo unemethode in typ)
 			{
-				DataSetInspectMeth = new DataSet("inspectionMeth");
-				DataTableInspectMeth = new DataTable("inspecteurMeth");
-				myDataColumn = new DataColumn("Méthodes",typeof(System.String));
-				//ajout colonne a la data table
-				this.DataTableInspectMeth.Columns.Add(myDataColumn);
-				//boucle de methode jusqua le parcour entier des methodes
-				foreach(System.Reflection.MethodInfo unemethode in typ)
-				{
-					myDataRow = DataTableInspectMeth.NewRow();
-					myDataRow["Méthodes"] = unemethode.ToString();
-					DataTableInspectMeth.Rows.Add(myDataRow);
-				}
-				DataSetInspectMeth.Tables.Add(DataTableInspectMeth);
-				dataGridMethod.SetDataBinding(DataSetInspectMeth, "inspecteurMeth");
-				dataGridMethod.CaptionText = uneClasse.FullName + " hérite de : " + uneClasse.BaseType;
+				myDataRow = DataTableInspectMeth.NewRow();
+				myDataRow["Méthodes"] = unemethode.ToString();
+				DataTableInspectMeth.Rows.Add(myDataRow);
 			}
+			DataSetInspectMeth.Tables.Add(DataTableInspectMeth);
+			dataGridMethod.SetDataBinding(DataSetInspectMeth, "inspecteurMeth");
+			dataGridMethod.CaptionText = uneClasse.FullName + " hérite de : " + uneClasse.BaseType;
 		}
 
 		//on liste les propriétés de la classe uneClasse
@@ -494,38 +494,35 @@ namespace zenletix
 		{
 			System.Reflection.MemberInfo[]  membre = uneClasse.GetMembers();
 			
-			if(membre.Length != 0)
+			DataSetInspectAttr = new DataSet("inspectionAttr");
+			//création de la datatable inspecteur
+			DataTableInspectAttr = new DataTable("inspecteurAttr");
+			//création des colonnes de datatables
+			DataColumn nm = new DataColumn("Nom membre",typeof(System.String));
+			DataColumn gm = new DataColumn("Genre membre",typeof(System.String));
+			DataColumn tm = new DataColumn("Type membre",typeof(System.String));
+			DataColumn cl = new DataColumn("Classe initiale",typeof(System.String));
+			//ajout colonnes a la data table
+			DataTableInspectAttr.Columns.Add(nm);
+			DataTableInspectAttr.Columns.Add(gm);
+			DataTableInspectAttr.Columns.Add(tm);
+			DataTableInspectAttr.Columns.Add(cl);
+			foreach(System.Reflection.MemberInfo unmembre in membre)
 			{
-				DataSetInspectAttr = new DataSet("inspectionAttr");
-				//création de la datatable inspecteur
-				DataTableInspectAttr = new DataTable("inspecteurAttr");
-				//création des colonnes de datatables
-				DataColumn nm = new DataColumn("Nom membre",typeof(System.String));
-				DataColumn gm = new DataColumn("Genre membre",typeof(System.String));
-				DataColumn tm = new DataColumn("Type membre",typeof(System.String));
-				DataColumn cl = new DataColumn("Classe initiale",typeof(System.String));
-				//ajout colonnes a la data table
-				DataTableInspectAttr.Columns.Add(nm);
-				DataTableInspectAttr.Columns.Add(gm);
-				DataTableInspectAttr.Columns.Add(tm);
-				DataTableInspectAttr.Columns.Add(cl);
-				foreach(System.Reflection.MemberInfo unmembre in membre)
-				{
-					//passe les methodes
-					if(unmembre.MemberType!=System.Reflection.MemberTypes.Method)
-					{//sélectionner les propriétés
-						DataRow dr = DataTableInspectAttr.NewRow();
-						dr["Nom membre"] = unmembre.Name;
-						dr["Genre membre"] = unmembre.MemberType;
-						dr["Type membre"] = unmembre.ToString();
-						dr["Classe initiale"] = unmembre.DeclaringType;
-						DataTableInspectAttr.Rows.Add(dr);
-					}
+				//passe les methodes
+				if(unmembre.MemberType!=System.Reflection.MemberTypes.Method)
+				{//sélectionner les propriétés
+					DataRow dr = DataTableInspectAttr.NewRow();
+					dr["Nom membre"] = unmembre.Name;
+					dr["Genre membre"] = unmembre.MemberType;
+					dr["Type membre"] = unmembre.ToString();
+					dr["Classe initiale"] = unmembre.DeclaringType;
+					DataTableInspectAttr.Rows.Add(dr);
 				}
-				DataSetInspectAttr.Tables.Add(DataTableInspectAttr);
-				dataGridAttr.SetDataBinding(DataSetInspectAttr, "inspecteurAttr");
-				dataGridAttr.CaptionText = uneClasse.FullName + " hérite de : " + uneClasse.BaseType;
 			}
+			DataSetInspectAttr.Tables.Add(DataTableInspectAttr);
+			dataGridAttr.SetDataBinding(DataSetInspectAttr, "inspecteurAttr");
+			dataGridAttr.CaptionText = uneClasse.FullName + " hérite de : " + uneClasse.BaseType;
 		}
 		
 		//dataset en xml et xsl
@@ -596,7 +593,10 @@ namespace zenletix
 					AfficheClasses();
 					dataGridClass.Focus();
 				}
-				catch{}
+				catch (Exception e1)
+				{
+					MessageBox.Show("Exception dans l'inspection de l'assembly : [ " + nomExe + " ]\n" + e1.Message,"Erreur d'inspection d'assembly",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				}
 			}
 		}
 
