@@ -92,6 +92,34 @@ public class TestsBases
         Assert.Equal(nouvelle, Convert.ToInt32(Lire("Boutique", "select [quantité] from Articles where idArticle = 100")));
     }
 
+    [Fact]
+    public void BoutiqueValiderSignaleUneLigneChangeeEntreTempsDansLaBase()
+    {
+        using (Form f = Boutique())
+        {
+            Lire("Boutique", "update Articles set [quantité] = [quantité] + 10 where idArticle = 100");
+            ModifierQuantite(f);
+            var boites = Outils.FermerBoites(() => Outils.Champ<Button>(f, "buttonValider").PerformClick());
+            Assert.Single(boites);
+            Assert.StartsWith("Incident de BD", boites[0]);
+            Assert.False(Outils.Champ<Button>(f, "buttonLoad").Enabled);
+        }
+    }
+
+    [Fact]
+    public void BoutiqueUnDeuxiemeClicSurUnExtraitNeDoublePasSesLignes()
+    {
+        using (Form f = Boutique())
+        {
+            Outils.Champ<Button>(f, "buttonValeurSelect").PerformClick();
+            Outils.Champ<Button>(f, "buttonValeurSelect").PerformClick();
+            Assert.Equal(Convert.ToInt32(Lire("Boutique", "select count(*) from Articles where [quantité] > 100")), Donnees(f).Tables["certainsArticles"].Rows.Count);
+            Outils.Champ<Button>(f, "buttonIntervalle").PerformClick();
+            Outils.Champ<Button>(f, "buttonIntervalle").PerformClick();
+            Assert.Equal(Convert.ToInt32(Lire("Boutique", "select count(*) from Articles where idArticle > 105 and idArticle < 110")), Donnees(f).Tables["autresArticles"].Rows.Count);
+        }
+    }
+
     static Form Stock()
     {
         Form f = (Form)Outils.Creer("Stock", "zenletix.FStock");

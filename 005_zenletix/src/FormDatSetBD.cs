@@ -275,8 +275,14 @@ namespace zenletix
                 dataAdapteur3.Update(undatSet, "autresArticles");
                 Console.Out.WriteLine(CommandBuilder.GetUpdateCommand(true).CommandText);
             }
-            catch
+            catch (InvalidOperationException)
             {
+                // The adapter of an extract that was never loaded has no table to update.
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Incident de BD message .Net : \r\n" + ex.Message, "ALERTE ERREUR", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             buttonLoad.Enabled = true;
         }
@@ -309,28 +315,44 @@ namespace zenletix
 
         private void buttonValeurSelect_Click(object sender, EventArgs e)
         {
-            connexion = new System.Data.SqlClient.SqlConnection(urlSqlServer);
-            // The comparison is strict, so a quantity of exactly 100 is left out.
-            dataAdapteur2.SelectCommand = new System.Data.SqlClient.SqlCommand("Select * From Articles where [quantité]>100", connexion);
-            dataAdapteur2.Fill(undatSet, "certainsArticles");
-            dataGridView1.DataSource = undatSet;
-            // Index 1 is certainsArticles because the buttons are enabled in order: load first,
-            // then this button, then the range.
-            dataGridView1.DataMember = undatSet.Tables[1].TableName;
-            dataGridView2.DataSource = undatSet.Tables[0];
-            buttonIntervalle.Enabled = true;
+            try
+            {
+                connexion = new System.Data.SqlClient.SqlConnection(urlSqlServer);
+                // The comparison is strict, so a quantity of exactly 100 is left out.
+                dataAdapteur2.SelectCommand = new System.Data.SqlClient.SqlCommand("Select * From Articles where [quantité]>100", connexion);
+                dataAdapteur2.MissingSchemaAction = System.Data.MissingSchemaAction.AddWithKey;
+                dataAdapteur2.Fill(undatSet, "certainsArticles");
+                dataGridView1.DataSource = undatSet;
+                // Index 1 is certainsArticles because the buttons are enabled in order: load first,
+                // then this button, then the range.
+                dataGridView1.DataMember = undatSet.Tables[1].TableName;
+                dataGridView2.DataSource = undatSet.Tables[0];
+                buttonIntervalle.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Incident de BD message .Net : \r\n" + ex.Message, "ALERTE ERREUR", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void buttonIntervalle_Click(object sender, EventArgs e)
         {
-            connexion = new System.Data.SqlClient.SqlConnection(urlSqlServer);
-            // Both bounds are strict, so only ids 106 to 109 qualify, giving at most four rows.
-            dataAdapteur3.SelectCommand = new System.Data.SqlClient.SqlCommand("Select * From Articles where [IdArticle]>105 AND [IdArticle]<110 ", connexion);
-            dataAdapteur3.Fill(undatSet, "autresArticles");
-            dataGridView1.DataSource = undatSet;
-            dataGridView1.DataMember = undatSet.Tables[2].TableName;
-            dataGridView2.DataSource = undatSet.Tables[0];
-            buttonValider.Enabled = true;
+            try
+            {
+                connexion = new System.Data.SqlClient.SqlConnection(urlSqlServer);
+                // Both bounds are strict, so only ids 106 to 109 qualify, giving at most four rows.
+                dataAdapteur3.SelectCommand = new System.Data.SqlClient.SqlCommand("Select * From Articles where [IdArticle]>105 AND [IdArticle]<110 ", connexion);
+                dataAdapteur3.MissingSchemaAction = System.Data.MissingSchemaAction.AddWithKey;
+                dataAdapteur3.Fill(undatSet, "autresArticles");
+                dataGridView1.DataSource = undatSet;
+                dataGridView1.DataMember = undatSet.Tables[2].TableName;
+                dataGridView2.DataSource = undatSet.Tables[0];
+                buttonValider.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Incident de BD message .Net : \r\n" + ex.Message, "ALERTE ERREUR", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
