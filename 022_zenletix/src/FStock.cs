@@ -522,14 +522,22 @@ namespace zenletix
                    = dataGridViewMagasin[e.ColumnIndex, e.RowIndex].Value;
                 
                 // Modifie la table Magasin dans la base de données SQL
-                SqlCommandBuilder commandSql = new SqlCommandBuilder(magasinSqlAdapter);
-                // Update sends only rows marked as changed. The command builder creates the UPDATE
-                // from the adapter's SELECT and needs a key column in it, otherwise Update throws.
-                magasinSqlAdapter.Update(dataSetStoreZENLETIX, "magasin");
-                // Prints the generated UPDATE text to the console; the save does not depend on it.
-                Console.WriteLine(commandSql.GetUpdateCommand().CommandText);
-                // Prend en compte les modifications du dataSetStore pour le tableau des magasins
-                dataSetStoreZENLETIX.AcceptChanges();
+                try
+                {
+                    SqlCommandBuilder commandSql = new SqlCommandBuilder(magasinSqlAdapter);
+                    // Update sends only rows marked as changed. The command builder creates the UPDATE
+                    // from the adapter's SELECT and needs a key column in it, otherwise Update throws.
+                    magasinSqlAdapter.Update(dataSetStoreZENLETIX, "magasin");
+                    // Prints the generated UPDATE text to the console; the save does not depend on it.
+                    Console.WriteLine(commandSql.GetUpdateCommand().CommandText);
+                    // Prend en compte les modifications du dataSetStore pour le tableau des magasins
+                    dataSetStoreZENLETIX.AcceptChanges();
+                }
+                catch (Exception er)
+                {
+                    MessageBox.Show("Incident de BD message .Net : \r\n" + er.Message, "ALERTE ERREUR",
+                        MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
                 
             }
         }// End 
@@ -551,13 +559,21 @@ namespace zenletix
                    = dataGridViewPrix[e.ColumnIndex, e.RowIndex].Value;
                 
                 // Modifie la table prix dans la base de données SQL
-                SqlCommandBuilder commandSql = new SqlCommandBuilder(prixSqlAdapter);
-                // Same key column requirement as for magasin.
-                prixSqlAdapter.Update(dataSetStoreZENLETIX, "PrixArticle");
-                Console.WriteLine(commandSql.GetUpdateCommand().CommandText);
-                
-                // Prend en compte les modifications du dataSetStore pour le tableau des prix
-                dataSetStoreZENLETIX.AcceptChanges();
+                try
+                {
+                    SqlCommandBuilder commandSql = new SqlCommandBuilder(prixSqlAdapter);
+                    // Same key column requirement as for magasin.
+                    prixSqlAdapter.Update(dataSetStoreZENLETIX, "PrixArticle");
+                    Console.WriteLine(commandSql.GetUpdateCommand().CommandText);
+
+                    // Prend en compte les modifications du dataSetStore pour le tableau des prix
+                    dataSetStoreZENLETIX.AcceptChanges();
+                }
+                catch (Exception er)
+                {
+                    MessageBox.Show("Incident de BD message .Net : \r\n" + er.Message, "ALERTE ERREUR",
+                        MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
                 
             }
         }//Fin
@@ -570,7 +586,15 @@ namespace zenletix
                     System.Windows.Forms.DataGridViewCellEventArgs e)
         {
             // Fonction du methode displayTableMagasin();
-            displayTableMagasin();
+            try
+            {
+                displayTableMagasin();
+            }
+            catch (SqlException er)
+            {
+                MessageBox.Show("Incident de BD message .Net : \r\n" + er.Message, "ALERTE ERREUR",
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
 
             // The table is reloaded from the database before the clicked cell is selected, so the
             // grid shows the saved values. A click on the new-row line leaves the selection
@@ -591,7 +615,15 @@ namespace zenletix
                     System.Windows.Forms.DataGridViewCellEventArgs e)
         {
             // Fonction du methode displayTablePrixArticle();
-            displayTablePrixArticle();
+            try
+            {
+                displayTablePrixArticle();
+            }
+            catch (SqlException er)
+            {
+                MessageBox.Show("Incident de BD message .Net : \r\n" + er.Message, "ALERTE ERREUR",
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
 
             if (!(e.RowIndex >= dataSetStoreZENLETIX.Tables[1].Rows.Count))
             {
