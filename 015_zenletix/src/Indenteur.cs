@@ -987,14 +987,15 @@ namespace zenletix
             if (L2.Trim(tabuls) != "")
             {
                 rang = 0;
-                ExtraitMot(L2.TrimStart(tabuls), ref rang, ref Mot, ref MotIs, ref MotIsBloc);
+                String suite = L2.TrimStart(tabuls);
+                ExtraitMot(suite, ref rang, ref Mot, ref MotIs, ref MotIsBloc);
                 if (MotIsBloc==CategLexeme.isRien)
                     MotIsBloc = LangageEnCours.RechercherCode(Mot);
                 if (MotIs == MotsLimites.IsStartCommentMulti)                // pour debut de commentaire multi ligne
                 {       
                     RangRelatif = rang;               //pointe sur le mot suivant 
-                    while (RangRelatif < L2.TrimStart(tabuls).Length && MotIsBloc != CategLexeme.IsEndComment)
-                        ExtraitMot(L2.TrimStart(tabuls), ref RangRelatif, ref motRelatif, ref MotIs, ref MotIsBloc);
+                    while (RangRelatif < suite.Length && MotIsBloc != CategLexeme.IsEndComment)
+                        ExtraitMot(suite, ref RangRelatif, ref motRelatif, ref MotIs, ref MotIsBloc);
                     if (MotIs == MotsLimites.IsEndCommentMulti)
                     {
                         L1 = L1 + " " + L2;
