@@ -73,13 +73,13 @@ public class TestsDivers
 
             Outils.Clic(f, "label1_MouseDown", loin);
             Assert.Equal(new Point(0, 0), loin.Location);
-            Assert.Equal(4, Outils.Champ<int>(f, "x1"));
+            Assert.Equal(4, Outils.Champ<int>(f, "xtrou"));
 
             Outils.Clic(f, "label1_MouseDown", voisine);
             Assert.Equal(new Point(192, 192), voisine.Location);
             Assert.Equal(4, Outils.Champ<int>(voisine, "x"));
-            Assert.Equal(3, Outils.Champ<int>(f, "x1"));
-            Assert.Equal(4, Outils.Champ<int>(f, "y1"));
+            Assert.Equal(3, Outils.Champ<int>(f, "xtrou"));
+            Assert.Equal(4, Outils.Champ<int>(f, "ytrou"));
         }
     }
 

@@ -11,7 +11,7 @@ namespace milerix.net.demos.Puzzle
         /// Column and row of the empty cell, both 1-based; each move shifts them opposite to the
         /// tile's step.
         /// </summary>
-        public int x1, y1;
+        public int xtrou, ytrou;
         System.ComponentModel.Container components = null;
 
         public int size = 64;
@@ -142,8 +142,8 @@ namespace milerix.net.demos.Puzzle
 	        }
            
             // Fifteen tiles fill every cell but the last, so the gap starts at column 4, row 4.
-            x1 =4;
-            y1 =4;
+            xtrou =4;
+            ytrou =4;
 
             // With the gap in its home cell only an even number of inversions can be solved, so an
             // odd deal swaps the cells of tiles 1 and 2, which makes it even.
@@ -173,30 +173,30 @@ namespace milerix.net.demos.Puzzle
 
                 // A tile left of the gap slides right, so the gap moves left; pixel and cell
                 // positions change together.
-                if (lab.x+1 == x1 && lab.y == y1)
+                if (lab.x+1 == xtrou && lab.y == ytrou)
                 {
                     lab.x=lab.x+1;
                     lab.Location = new System.Drawing.Point(lab.Left + size, lab.Top);
-                    x1--;
+                    xtrou--;
                 }
-                else if (lab.x-1 == x1 && lab.y == y1)
+                else if (lab.x-1 == xtrou && lab.y == ytrou)
                 {
                     lab.x=lab.x-1;
                     lab.Location = new System.Drawing.Point(lab.Left - size, lab.Top);
-                    x1++;
+                    xtrou++;
                 }
                 else
-                    if (lab.x == x1 && lab.y-1 == y1)
+                    if (lab.x == xtrou && lab.y-1 == ytrou)
                     {
                         lab.y=lab.y-1;
                         lab.Location = new System.Drawing.Point(lab.Left, lab.Top - size);
-                        y1++;
+                        ytrou++;
                     }
-                    else if (lab.x == x1 && lab.y+1 == y1)
+                    else if (lab.x == xtrou && lab.y+1 == ytrou)
                     {
                         lab.y=lab.y+1;
                         lab.Location = new System.Drawing.Point(lab.Left, lab.Top + size);
-                        y1--;
+                        ytrou--;
                     }
                 // Runs after every click, even one that moved nothing.
                 verif();
