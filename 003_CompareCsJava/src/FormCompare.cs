@@ -103,8 +103,8 @@ namespace CompareCsJava
 
         private void checkedListBoxExemples_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int nomFic = checkedListBoxExemples.SelectedIndex;
-            nomFichier = nomRtf[nomFic];
+            int numExemple = checkedListBoxExemples.SelectedIndex;
+            nomFichier = nomRtf[numExemple];
             // The language toolbar is disabled in the designer and only enabled here, so the
             // language buttons never run while nomFichier is still empty.
             if (!toolStripExemples.Enabled) toolStripExemples.Enabled = true;
