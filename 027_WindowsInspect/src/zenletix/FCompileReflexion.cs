@@ -48,7 +48,7 @@ namespace zenletix
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
 		private System.Windows.Forms.SaveFileDialog saveFileDialog1;
-		private System.Reflection.Assembly ass;
+		private System.Reflection.Assembly assembly;
 		
 		string appPath = System.Windows.Forms.Application.StartupPath;
 
@@ -429,9 +429,9 @@ namespace zenletix
 				// LoadFrom loads the assembly into this process. A load failure, or a
 				// ReflectionTypeLoadException from GetTypes, ends up in the catch below as a
 				// message box, so callers never see it thrown.
-				ass = Assembly.LoadFrom(nomExe);
-				System.Type[] typ = ass.GetTypes();
-				if(typ.Length != 0)
+				assembly = Assembly.LoadFrom(nomExe);
+				System.Type[] types = assembly.GetTypes();
+				if(types.Length != 0)
 				{
 					// The column holds System.Type objects rather than names, because
 					// AfficheClasses casts each cell back to Type; a string column would make
@@ -439,7 +439,7 @@ namespace zenletix
 					myDataColumn = new DataColumn("Classes",typeof(System.Type));
 					//ajout colonnes a la data table
 					this.DataTableInspectCl.Columns.Add(myDataColumn);
-					foreach(System.Type uneclasse in typ)
+					foreach(System.Type uneclasse in types)
 					{//boucle de dataRow jusqu'a le parcour entier des types
 						myDataRow = DataTableInspectCl.NewRow();
 						myDataRow["Classes"] = uneclasse;
@@ -467,7 +467,7 @@ namespace zenletix
 			DataRow      myDataRow;
 			// With no binding flags this returns public instance and static methods, including
 			// inherited ones and property accessors.
-			System.Reflection.MethodInfo[] typ = uneClasse.GetMethods();
+			System.Reflection.MethodInfo[] methodes = uneClasse.GetMethods();
 			// The name is recorded and the method table rebuilt even when the type has no public
 			// methods, so an empty interface shows and saves an empty list.
 			nomFirstClasse = uneClasse.Name;
@@ -478,7 +478,7 @@ namespace zenletix
 			//ajout colonne a la data table
 			this.DataTableInspectMeth.Columns.Add(myDataColumn);
 			//boucle de methode jusqua le parcour entier des methodes
-			foreach(System.Reflection.MethodInfo unemethode in typ)
+			foreach(System.Reflection.MethodInfo unemethode in methodes)
 			{
 				myDataRow = DataTableInspectMeth.NewRow();
 				myDataRow["Méthodes"] = unemethode.ToString();
