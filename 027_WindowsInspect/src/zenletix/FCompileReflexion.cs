@@ -34,7 +34,7 @@ namespace zenletix
 		/// </summary>
 		private static string titre = "Inspecteur d'assembly v.0.1.3";
 		private string nomExe = "";
-		private string nomFirstClasse = "";
+		private string nomClasseChoisie = "";
 
 		private System.Windows.Forms.Label labelInfoXml;
 		private System.Windows.Forms.Label labelNomClasse;
@@ -470,7 +470,7 @@ namespace zenletix
 			System.Reflection.MethodInfo[] methodes = uneClasse.GetMethods();
 			// The name is recorded and the method table rebuilt even when the type has no public
 			// methods, so an empty interface shows and saves an empty list.
-			nomFirstClasse = uneClasse.Name;
+			nomClasseChoisie = uneClasse.Name;
 			
 			DataSetInspectMeth = new DataSet("inspectionMeth");
 			DataTableInspectMeth = new DataTable("inspecteurMeth");
@@ -546,18 +546,18 @@ namespace zenletix
 			{
 				// The file name uses the type's Name without its namespace. For example, class Foo
 				// gives methodes_Foo.xml and methodes_Foo.xsl.
-				DataSetInspectMeth.WriteXml(dirNameFic + @"\methodes_"+nomFirstClasse+".xml");
-				DataSetInspectMeth.WriteXmlSchema(dirNameFic + @"\methodes_"+nomFirstClasse+".xsl");
+				DataSetInspectMeth.WriteXml(dirNameFic + @"\methodes_"+nomClasseChoisie+".xml");
+				DataSetInspectMeth.WriteXmlSchema(dirNameFic + @"\methodes_"+nomClasseChoisie+".xsl");
 			}
 			//sauvegardes des listes des attributs d'une classe
 			if(DataSetInspectAttr!=null)
 			{
-				DataSetInspectAttr.WriteXml(dirNameFic + @"\attributs_"+nomFirstClasse+".xml");
-				DataSetInspectAttr.WriteXmlSchema(dirNameFic + @"\attributs_"+nomFirstClasse+".xsl");
+				DataSetInspectAttr.WriteXml(dirNameFic + @"\attributs_"+nomClasseChoisie+".xml");
+				DataSetInspectAttr.WriteXmlSchema(dirNameFic + @"\attributs_"+nomClasseChoisie+".xsl");
 			}
-			MessageBox.Show("Les attributs et les méthodes de la classe " + nomFirstClasse + " ont été sauvegardés dans les fichiers XML :\n\n" + 
-			                "      Fichier XML : [attributs_"+nomFirstClasse+".xml] / Schéma XSL : [attributs_"+nomFirstClasse+".xsl]\n" + 
-			                "      Fichier XML : [methodes_"+nomFirstClasse+".xml] / Schéma XSL : [methodes_"+nomFirstClasse+".xsl]"
+			MessageBox.Show("Les attributs et les méthodes de la classe " + nomClasseChoisie + " ont été sauvegardés dans les fichiers XML :\n\n" + 
+			                "      Fichier XML : [attributs_"+nomClasseChoisie+".xml] / Schéma XSL : [attributs_"+nomClasseChoisie+".xsl]\n" + 
+			                "      Fichier XML : [methodes_"+nomClasseChoisie+".xml] / Schéma XSL : [methodes_"+nomClasseChoisie+".xsl]"
 			                ,"Sauvegarde au format XML",MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
 		}
 
