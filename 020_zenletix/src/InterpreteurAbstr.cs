@@ -78,7 +78,7 @@ namespace zenletix
             Mot = chaine;
             char ident = '\0';    // position courante dans le tableau des symboles
             char symbo = '\0';    // dernier symbolee identifié : max 255 symbolees différents
-            while ((etat != 0) & (etat != EtatFinal))
+            while ((etat != non) & (etat != EtatFinal))
             {
                 car = Symsuiv(numcar++);
                 int etatprec = etat;
@@ -186,7 +186,7 @@ namespace zenletix
                 Exec(prog, out etat); // appel de l'analyseur
 
                 // traitement de l'état résultat
-                if (etat == 0)
+                if (etat == non)
                 {
                     Console.WriteLine("Blocage erreur de syntaxe :");
                     // numcar points one past the blocking character, so the substring stops just
