@@ -51,7 +51,7 @@ namespace zenletix
         private String                  Ligne;
         private int                     RangRelatif;
         private String                  Mot;
-        private String                  Loc;
+        private String                  SuiteLigne;
         private int                     rang;
         private int                     RangPrec;
         private String                  motRelatif = "";
@@ -203,7 +203,7 @@ namespace zenletix
             {
                 // An empty line is stored with the sentinel as key word, which is also why
                 // KeyWord[0] never fails on it.
-                infoLn = new infoLigne(Convert.ToString(sentinelle), CategLexeme.isVide);
+                infoLn = new infoLigne(sentinelle, CategLexeme.isVide);
                 ListeFirstKeyLine.Add(infoLn);
             }
             else
@@ -630,7 +630,7 @@ namespace zenletix
             /// <param name="NumLigne"></param> ligne
             /// <param name="Motactuel"></param>
             /// <param name="EtatMot"></param>
-            private void IndentLigneIfMotisRien(Int32 NumLigne, String Motactuel, String Motprecs,
+            private void IndentLigneIfMotisRien(Int32 NumLigne, String Motactuel, String Motprec,
                                 CategLexeme EtatMot, CategLexeme EtatmotPrec)
             {
                 if (MultiEnCours)
@@ -1023,14 +1023,14 @@ namespace zenletix
         /// </summary>
         /// <param name="NumLigne"></param>
         /// <param name="nbLinesAjout"></param>
-        private void AjouterLignes(Int32 NumLigne, Int32 A, Int32 B, Int32 C, Int32 D, ref Int32 nbLinesAjout)
+        private void AjouterLignes(Int32 NumLigne, Int32 debutL1, Int32 longueurL1, Int32 debutL2, Int32 longueurL2, ref Int32 nbLinesAjout)
         {
-            // D is the length of the text after the cut; a cut at the very end of the line adds
-            // nothing.
-            if (D > 0) //\n pour la dernière ligne
+            // longueurL2 is the length of the text after the cut; a cut at the very end of the line
+            // adds nothing.
+            if (longueurL2 > 0) //\n pour la dernière ligne
             {
-                String L1 = Ligne.Substring(A, B).TrimStart(tabuls);
-                String L2 = Ligne.Substring(C).TrimStart(tabuls);
+                String L1 = Ligne.Substring(debutL1, longueurL1).TrimStart(tabuls);
+                String L2 = Ligne.Substring(debutL2).TrimStart(tabuls);
                 // A trailing comment or end-of-statement word is joined back to L1, so it does not
                 // become a line of its own.
                 LaisserComment(ref L1, ref L2);
@@ -1064,7 +1064,7 @@ namespace zenletix
         private void IndentUneLigne(Int32 NumLigne, bool indentTout)
         {
             CategLexeme TypeMot;
-            CategLexeme Motprecs=CategLexeme.isRien;
+            CategLexeme TypeMotPrec=CategLexeme.isRien;
             String Motprec = "";
 
             if (indentTout)     //true indente la ligne
@@ -1152,26 +1152,26 @@ namespace zenletix
                 if (NumLigne > 0)
                 {
                     Motprec = ListeFirstKeyLine[NumLigne - 1].KeyWord;
-                    Motprecs = ListeFirstKeyLine[NumLigne - 1].TypeWord;
-                    String TypeValues = "()|&,\"+-";
+                    TypeMotPrec = ListeFirstKeyLine[NumLigne - 1].TypeWord;
+                    String CarsContinuation = "()|&,\"+-";
                     // A previous line that starts with a bracket, an operator or a quote is a
                     // continuation and counts as a plain word.
-                    if (TypeValues.IndexOf(Motprec[0]) != -1)
-                        Motprecs = CategLexeme.isRien;                      //tranforme les mot dans la categorie des mots!
+                    if (CarsContinuation.IndexOf(Motprec[0]) != -1)
+                        TypeMotPrec = CategLexeme.isRien;                      //tranforme les mot dans la categorie des mots!
                     else if (Motprec == "[")
-                        Motprecs = CategLexeme.IsComment;
+                        TypeMotPrec = CategLexeme.IsComment;
                 }
                 else
                 {
-                    Motprecs = CategLexeme.isStartBloc;
+                    TypeMotPrec = CategLexeme.isStartBloc;
                     PileBlocs.Push(-1);                                 //pour le cas d'un clavier
                 }
                 // A plain word or an empty line is placed from the previous line's category; any
                 // other key word has its own placement rules.
                 if (TypeMot == CategLexeme.isRien || TypeMot == CategLexeme.isVide) 
-                    IndentLigneIfMotisRien(NumLigne, Mot, Motprec, TypeMot, Motprecs);
+                    IndentLigneIfMotisRien(NumLigne, Mot, Motprec, TypeMot, TypeMotPrec);
                 else
-                    IndentLigneIfMotNotRien(NumLigne, Mot, Motprec, TypeMot, Motprecs);
+                    IndentLigneIfMotNotRien(NumLigne, Mot, Motprec, TypeMot, TypeMotPrec);
             }
         }
 
@@ -1190,9 +1190,9 @@ namespace zenletix
             
             // The string state is saved because this peek at the first word must not change the
             // scan state of CouperLigne.
-            Boolean CpyChaE = ChaineEnCours;
+            Boolean ChaineEnCoursSauvee = ChaineEnCours;
             ExtraitMot(ln, ref numcar, ref motRelatif, ref isMot, ref TypeBloc);
-            ChaineEnCours = CpyChaE;
+            ChaineEnCours = ChaineEnCoursSauvee;
             //recupère catégorie du mot
             if (TypeBloc == CategLexeme.isRien)
                 TypeBloc = LangageEnCours.RechercherCode(motRelatif);
@@ -1204,20 +1204,20 @@ namespace zenletix
                 numcar = GetRangLastparenth(Ligne) + 1;
                 if (numcar < Ligne.Length)
                 {
-                    Loc = (Ligne.Substring(numcar).TrimStart(tabuls));
+                    SuiteLigne = (Ligne.Substring(numcar).TrimStart(tabuls));
                     Int32 Rang2 = 0;
-                    if (Loc.Length > 0)    //suppression des blancs
+                    if (SuiteLigne.Length > 0)    //suppression des blancs
                     {
                         // A while followed by ';' ends a do block, so the cut goes after the
                         // semicolon and not after the condition.
-                        if (motRelatif == "while" && Loc[0] == ';')
+                        if (motRelatif == "while" && SuiteLigne[0] == ';')
                         {
                             numcar = Ligne.IndexOf(';') + 1;
                             if (!ChaineEnCours)
                                 AjouterLignes(NumLigne, 0, numcar, numcar, Ligne.Length - numcar, ref nbLinesAjout);
                             return true;
                         }
-                        ExtraitMot(Loc, ref Rang2, ref motRelatif, ref isMot, ref TypeBloc);
+                        ExtraitMot(SuiteLigne, ref Rang2, ref motRelatif, ref isMot, ref TypeBloc);
                     }
                     // If the condition is followed only by an end-of-statement word, the line
                     // stays whole.
@@ -1379,12 +1379,12 @@ namespace zenletix
                                 {                                               
                                     // rang - 1 re-reads the last character consumed, so ExtraitMot
                                     // starts on the word that follows the keyword.
-                                    Loc = Ligne.Substring(rang-1).TrimStart(tabuls);
+                                    SuiteLigne = Ligne.Substring(rang-1).TrimStart(tabuls);
                                     RangRelatif = 0;
                                     //copie ChaineEnCX= Test mot en cours
-                                    Boolean CpyChaY = ChaineEnCours;
-                                    ExtraitMot(Loc, ref RangRelatif, ref motRelatif, ref MotIs, ref MotIsBloc);
-                                    ChaineEnCours = CpyChaY;
+                                    Boolean ChaineEnCoursSauvee = ChaineEnCours;
+                                    ExtraitMot(SuiteLigne, ref RangRelatif, ref motRelatif, ref MotIs, ref MotIsBloc);
+                                    ChaineEnCours = ChaineEnCoursSauvee;
                                     //recupere mot suivant
                                     if (MotIsBloc != CategLexeme.isFinDeLigne)
                             {
@@ -1399,9 +1399,9 @@ namespace zenletix
                                         // Here the next word ends the statement, so the cut falls
                                         // just after it and the terminator stays on the first
                                         // line.
-                                        RangRelatif = Ligne.IndexOf(Loc) + (motRelatif.Length) - 1;
+                                        RangRelatif = Ligne.IndexOf(SuiteLigne) + (motRelatif.Length) - 1;
                                     if (!ChaineEnCours) 
-                                        if (Ligne.TrimEnd(tabuls).Substring(RangRelatif, Loc.Length).Length > 0)
+                                        if (Ligne.TrimEnd(tabuls).Substring(RangRelatif, SuiteLigne.Length).Length > 0)
                                             AjouterLignes(NumLigne, 0, RangRelatif, RangRelatif + 1, Ligne.Length - RangRelatif - 1, ref nbLinesAjout);
                                     }
                             }
