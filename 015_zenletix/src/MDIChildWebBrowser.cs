@@ -42,8 +42,7 @@ namespace zenletix
 
         private void toolStripButtonExerciseur_Click(object sender, EventArgs e)
         {
-            TabControl tabControlWorkReCall = MDIFormerNetCs_S1.appliFormNetCs.exerciseur.tabControlWork;
-            tabControlWorkReCall.SelectedTab = MDIFormerNetCs_S1.listeOnglets[MDIFormerNetCs_S1.ongletExoSelect];
+            MDIFormerNetCs_S1.appliFormNetCs.exerciseur.tabControlWork.SelectedTab = MDIFormerNetCs_S1.listeOnglets[MDIFormerNetCs_S1.ongletExoSelect];
             MDIFormerNetCs_S1.appliFormNetCs.exerciseur.Show();
             // A minimized window would stay invisible after BringToFront.
             if (MDIFormerNetCs_S1.appliFormNetCs.exerciseur.WindowState == FormWindowState.Minimized) MDIFormerNetCs_S1.appliFormNetCs.exerciseur.WindowState = FormWindowState.Normal;
@@ -134,12 +133,12 @@ namespace zenletix
                     // cancels the navigation.
                     if (e.Url.ToString().Contains("sol.html"))
                     {
-                        DialogResult maj = MessageBox.Show("Il est recommandé d'avoir travaillé le sujet" + "\n" +
+                        DialogResult reponse = MessageBox.Show("Il est recommandé d'avoir travaillé le sujet" + "\n" +
                                                  "\r" + "avant de demander à voir une solution." + "\n" +
                                                  "\r" + "\n" +
                                                  "\r" + "Confirmez-vous votre demande de solution ?"
                             , "Demande d'affichage d'une solution de mini-projet", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                        if (maj == DialogResult.Yes)
+                        if (reponse == DialogResult.Yes)
                             e.Cancel = false;
                         else
                             e.Cancel = true;
@@ -158,14 +157,14 @@ namespace zenletix
 
         private void lancerApi(string nom)
         {
-            Process proc1 = new Process(); 
-            proc1.StartInfo.FileName = nom;
+            Process processus = new Process(); 
+            processus.StartInfo.FileName = nom;
             // Without the shell, the file is started directly as a program rather than opened
             // through its file association.
-            proc1.StartInfo.UseShellExecute = false;
-            proc1.StartInfo.RedirectStandardOutput = false;
-            proc1.Start();
-            proc1.Dispose();    // le programme lancé continue ; seul son handle est libéré
+            processus.StartInfo.UseShellExecute = false;
+            processus.StartInfo.RedirectStandardOutput = false;
+            processus.Start();
+            processus.Dispose();    // le programme lancé continue ; seul son handle est libéré
         }
 
         #region La fonction de rappel onclick  en .exec

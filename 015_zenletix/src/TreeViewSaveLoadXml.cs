@@ -59,7 +59,7 @@ namespace zenletix
             {
                 // The tag always comes back as a string, whatever type was stored before saving,
                 // because saving writes Tag.ToString().
-                node.Tag = (string)valeur;
+                node.Tag = valeur;
                 return;
             }
             if (nomPropriete == XmlNoeudColor)
