@@ -136,8 +136,7 @@ namespace zenletix
 
 		private void splitContainers_MouseEnter(object sender, System.EventArgs e)
 		{
-			SplitContainer SC=(SplitContainer)sender;
-			SC.BackColor=Color.Chocolate; 
+			((SplitContainer)sender).BackColor=Color.Chocolate; 
 			
 		}
 
@@ -193,7 +192,7 @@ namespace zenletix
 			{
 				// A single RAD window is reused, and a new one is made only after it has been
 				// disposed.
-				radForm = new FormRad(this.richTextBoxEditeur,this);;
+				radForm = new FormRad(this.richTextBoxEditeur,this);
 			}
 			// Only a hidden window is shown. A visible, minimised one is restored instead of being
 			// shown again.
@@ -243,9 +242,9 @@ namespace zenletix
 			float y=e.MarginBounds.Top;
 			Font fnt=new Font("Arial",10);
 			StringFormat format=new StringFormat();
-			float lineHeigth=0;
-			float lineToPrint=0;
-			string tmpStr=null;
+			float yLigne=0;
+			float xLigne=0;
+			string texteLigne=null;
 			// The editor is disabled while this page is drawn, because the loop moves its
 			// selection. Line 255 re-enables it.
 			richTextBoxEditeur.Enabled=false;
@@ -261,11 +260,11 @@ namespace zenletix
 			int finIndex=debIndex+nbreLignesPage;
 			// This is the number of lines left from debIndex. Min on line 238 uses it to shorten
 			// the last page, so 130 lines gives 130 - 124 = 6 lines on page 2.
-			int startIndice=richTextBoxEditeur.Lines.Length-debIndex; 
+			int nbLignesRestantes=richTextBoxEditeur.Lines.Length-debIndex; 
 			
 			//*********** impression d'une seule page de nbreLignesPage lignes ****************
 			indentTout=true;
-			for ( int indice=debIndex; indice<debIndex+System.Math.Min(nbreLignesPage,startIndice);indice++)
+			for ( int indice=debIndex; indice<debIndex+System.Math.Min(nbreLignesPage,nbLignesRestantes);indice++)
 			{
 				// Moving the caret to the start of the line lets SelectionIndent report that
 				// line's indent. That indent is added to the left margin, so printed text keeps
@@ -273,11 +272,11 @@ namespace zenletix
 				richTextBoxEditeur.SelectionStart=richTextBoxEditeur.GetFirstCharIndexFromLine(indice);
 				int lineDecalage=richTextBoxEditeur.SelectionIndent;  // AJOUT POUR DECALER LES MARGES PAR TATONG
 				
-				tmpStr=richTextBoxEditeur.Lines[indice];
+				texteLigne=richTextBoxEditeur.Lines[indice];
 				
-				lineHeigth=y+((indice-debIndex)*fnt.GetHeight(e.Graphics)); //incrémentation du y
-				lineToPrint=lineDecalage+x;
-				e.Graphics.DrawString(tmpStr,fnt,System.Drawing.Brushes.Black,lineToPrint,lineHeigth,format);
+				yLigne=y+((indice-debIndex)*fnt.GetHeight(e.Graphics)); //incrémentation du y
+				xLigne=lineDecalage+x;
+				e.Graphics.DrawString(texteLigne,fnt,System.Drawing.Brushes.Black,xLigne,yLigne,format);
 				// ajout pour prise en compte du décalage avec le .SelectionIndent
 			}
 			indentTout=false;
@@ -510,13 +509,13 @@ namespace zenletix
 					streamErreur= new StreamWriter(appPath+@"\Exec\"+ErreurFile,true);
 				}
 				ErreursStr=ErreursStr + "\n\nerreur ";
-				string s1=errLine.Data;
+				string ligne=errLine.Data;
 				// The ":ligne" suffix, when present, is appended first. The message is then cut
 				// before "dans", skipping its first character. For example, " à X dans Y:ligne 5"
 				// adds ":ligne 5" and then "à X ".
-				if(s1.IndexOf(":ligne")!=-1) ErreursStr=ErreursStr+s1.Substring(s1.IndexOf(":ligne"));				
-				if(s1.IndexOf("dans") !=-1) s1=s1.Substring(1,s1.IndexOf("dans")-1);
-				ErreursStr=ErreursStr+"\n"+s1;
+				if(ligne.IndexOf(":ligne")!=-1) ErreursStr=ErreursStr+ligne.Substring(ligne.IndexOf(":ligne"));				
+				if(ligne.IndexOf("dans") !=-1) ligne=ligne.Substring(1,ligne.IndexOf("dans")-1);
+				ErreursStr=ErreursStr+"\n"+ligne;
 				streamErreur.Write(ErreursStr);
 				// Flushing after each line keeps the file current while the child process is still
 				// running.
@@ -525,7 +524,7 @@ namespace zenletix
 			}
 		}
 		//=========================SRV ajouté
-		private void ExitProcessSans(object sendingProcess, System.EventArgs errLine)
+		private void ExitProcessSans(object sendingProcess, System.EventArgs e)
 		{
 			System.Diagnostics.Process sendingProc =(System.Diagnostics.Process) sendingProcess;
 			int exitCode= sendingProc.ExitCode;
@@ -581,14 +580,14 @@ namespace zenletix
 				Applivm= Appliexec.VirtualMemorySize64.ToString();
 			}
 			catch (InvalidOperationException) { }
-			string Applielapsetime= Path.GetFileNameWithoutExtension(Appliexec.StartInfo.FileName);
+			string nomAppli= Path.GetFileNameWithoutExtension(Appliexec.StartInfo.FileName);
 			
-			string ApplielID=Appliexec.Id.ToString();
+			string AppliID=Appliexec.Id.ToString();
 			listBoxErr.Focus();
 			listBoxErr.Items.Clear();
 			listBoxErr.Items.Add("Processus principal id = "+appli.Id
 				+" / nom = "+appli.ProcessName+" / PriorityClass = "+appli.PriorityClass);
-			listBoxErr.Items.Add("Appliexec.StartInfo.FileName: "+Applielapsetime+" / id = "+ApplielID+" / PriorityClass = "+Apppriority);
+			listBoxErr.Items.Add("Appliexec.StartInfo.FileName: "+nomAppli+" / id = "+AppliID+" / PriorityClass = "+Apppriority);
 			listBoxErr.Items.Add("Appliexec.WorkingSet: "+Appliws+" Octets.");
 			listBoxErr.Items.Add("Appliexecute.VirtualMemorySize: "+Applivm+" Octets.");
 			
@@ -629,10 +628,10 @@ namespace zenletix
 			
 			Appliexec.Start();
 			
-			string s="....."; string wss=".....";string vms=".....";string swsp=".....";string iderr=".....";
+			string Apppriority="....."; string Appliws=".....";string Applivm=".....";string nomAppli=".....";string AppliID=".....";
 			
 			Appliexec.BeginErrorReadLine();	// ligne pour le stream d'erreur
-			string titreProcess=swsp;
+			string titreProcess=nomAppli;
 			try { titreProcess=Appliexec.ProcessName; }
 			catch (InvalidOperationException) { }	// déjà terminé : le titre reste "....."
 			// This blocks the UI thread until the child exits. With asynchronous stderr reading,
@@ -652,9 +651,9 @@ namespace zenletix
 			listBoxErr.Items.Clear();
 			listBoxErr.Items.Add("Processus principal id = "+appli.Id
 				+" / nom = "+appli.ProcessName+" / PriorityClass = "+appli.PriorityClass);
-			listBoxErr.Items.Add("Appliexec.StartInfo.FileName: "+swsp+" / id = "+ iderr+" / PriorityClass = "+s);
-			listBoxErr.Items.Add("Appliexec.WorkingSet: "+wss+" Octets.");
-			listBoxErr.Items.Add("Appliexecute.VirtualMemorySize: "+vms+" Octets.");
+			listBoxErr.Items.Add("Appliexec.StartInfo.FileName: "+nomAppli+" / id = "+ AppliID+" / PriorityClass = "+Apppriority);
+			listBoxErr.Items.Add("Appliexec.WorkingSet: "+Appliws+" Octets.");
+			listBoxErr.Items.Add("Appliexecute.VirtualMemorySize: "+Applivm+" Octets.");
 		}
 		
 		#endregion
@@ -876,7 +875,7 @@ namespace zenletix
 			//disable other commands
 			saveAndDisable(stateControls);
 			//save  backcolor
-			Color ForeColorBUP=toolStripButtonIndent.BackColor;
+			Color BackColorBUP=toolStripButtonIndent.BackColor;
 			isIndentedOnce=true;
 			indentTout=true;
 			richTextBoxEditeur.Focus();
@@ -891,7 +890,7 @@ namespace zenletix
 			//restore all buttons enabled status
 			restaure(stateControls);
 			// restore backcolor			
-			toolStripButtonIndent.BackColor=ForeColorBUP;
+			toolStripButtonIndent.BackColor=BackColorBUP;
 			richTextBoxEditeur.SelectionStart=0;
 			// Everything is selected to clear any block background before recolouring. Lines
 			// 795-796 then collapse the selection to the start.
@@ -929,7 +928,6 @@ namespace zenletix
 			bool OK=false;
 			if(colorDialog1.ShowDialog()==DialogResult.OK) 
 			{
-				Color col=colorDialog1.Color;
 				OK=true;
 			}
 			else OK=false;
@@ -954,7 +952,6 @@ namespace zenletix
 			bool OK=false;
 			if(colorDialog1.ShowDialog()==DialogResult.OK) 
 			{
-				Color col=colorDialog1.Color;
 				OK=true;
 			}
 			else OK=false;

@@ -21,7 +21,6 @@ namespace zenletix
         {
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color varColor = colorDialog1.Color;
                 // indentTout must be reset after recolouring, or TextChanged and SelectionChanged
                 // stop tracking edits.
                 indentTout = true;
@@ -221,12 +220,12 @@ namespace zenletix
                 e.Handled = true;
             }
             else
-                if (e.Modifiers == Keys.Control && e.KeyValue == 86)
+                if (e.Modifiers == Keys.Control && e.KeyValue == (int)Keys.V)
                 if (Clipboard.ContainsText())
                     PremierCarsaisie = false;
                 else
                     e.Handled = true;
-            else if (e.Modifiers == Keys.Control && (e.KeyValue == 67 || e.KeyValue == 88))
+            else if (e.Modifiers == Keys.Control && (e.KeyValue == (int)Keys.C || e.KeyValue == (int)Keys.X))
             {
                 if (richTextBoxEditeur.SelectionLength != 0)
                     pasteToolStripButton.Enabled = true;
@@ -391,7 +390,6 @@ namespace zenletix
             {
                 nbrChecked = 0;
                 System.Console.WriteLine(treePlan.Nodes[i].Text);
-                TreeNode fils = treePlan.Nodes[i].FirstNode;
                 foreach (TreeNode n in treePlan.Nodes[i].Nodes)
                     if (n.Checked) nbrChecked++;
 
@@ -404,8 +402,8 @@ namespace zenletix
                 // Only the text before the first '-' is kept and the suffix is rebuilt, so
                 // repeated clicks give "Title -- (66%)" rather than stacking suffixes. A title
                 // with its own '-' loses everything after it.
-                string[] st = treePlan.Nodes[i].Text.Split('-');
-                treePlan.Nodes[i].Text = st[0].TrimEnd(' ') + " -- (" + treePlan.Nodes[i].ToolTipText + "%)";
+                string[] morceaux = treePlan.Nodes[i].Text.Split('-');
+                treePlan.Nodes[i].Text = morceaux[0].TrimEnd(' ') + " -- (" + treePlan.Nodes[i].ToolTipText + "%)";
             }
         }
 
@@ -682,16 +680,16 @@ namespace zenletix
             // must not contain "Enon." or ".html".
             urlHtml = urlHtml.Replace("Enon.", "Corr.");
             NaviguerAlgo(urlHtml);
-            string temp = urlHtml.Replace(".html", ".cs");
+            string fichierCs = urlHtml.Replace(".html", ".cs");
             // RTF is tried first, and an ArgumentException (not valid RTF) falls back to plain
             // text. Other errors are ignored, and setAfterLoad still runs.
             try
             {
-                richTextBoxEditeur.LoadFile(temp, RichTextBoxStreamType.RichText);
+                richTextBoxEditeur.LoadFile(fichierCs, RichTextBoxStreamType.RichText);
             }
             catch (ArgumentException)
             {
-                richTextBoxEditeur.LoadFile(temp, RichTextBoxStreamType.PlainText);
+                richTextBoxEditeur.LoadFile(fichierCs, RichTextBoxStreamType.PlainText);
             }
             catch (System.Exception)
             {
@@ -712,9 +710,9 @@ namespace zenletix
             // file name is kept, so the link's folder has no effect.
             if (e.Url.ToString().IndexOf(".show") != -1)
             {
-                string mtc = e.Url.ToString().Replace(".show", ".txt");
-                mtc = Path.GetFileName(mtc);
-                this.richTextBoxEditeur.LoadFile(appPath + "\\ExosAlgo\\" + mtc, RichTextBoxStreamType.PlainText);
+                string fichierTxt = e.Url.ToString().Replace(".show", ".txt");
+                fichierTxt = Path.GetFileName(fichierTxt);
+                this.richTextBoxEditeur.LoadFile(appPath + "\\ExosAlgo\\" + fichierTxt, RichTextBoxStreamType.PlainText);
                 this.richTextBoxEditeur.Focus();
                 // select all
                 richTextBoxEditeur.SelectAll();
@@ -773,14 +771,14 @@ namespace zenletix
             // ".cs".
             urlHtml = urlHtml.Replace("Enon.", "Corr.");
             NaviguerPoo(urlHtml);
-            string temp = urlHtml.Replace(".html", ".cs");
+            string fichierCs = urlHtml.Replace(".html", ".cs");
             try
             {
-                richTextBoxEditeur.LoadFile(temp, RichTextBoxStreamType.RichText);
+                richTextBoxEditeur.LoadFile(fichierCs, RichTextBoxStreamType.RichText);
             }
             catch (ArgumentException)
             {
-                richTextBoxEditeur.LoadFile(temp, RichTextBoxStreamType.PlainText);
+                richTextBoxEditeur.LoadFile(fichierCs, RichTextBoxStreamType.PlainText);
             }
             catch (System.Exception)
             {
@@ -799,9 +797,9 @@ namespace zenletix
             // Same ".show" to ".txt" interception as for ExosAlgo, reading from ExosObjet.
             if (e.Url.ToString().IndexOf(".show") != -1)
             {
-                string mtc = e.Url.ToString().Replace(".show", ".txt");
-                mtc = Path.GetFileName(mtc);
-                this.richTextBoxEditeur.LoadFile(appPath + "\\ExosObjet\\" + mtc, RichTextBoxStreamType.PlainText);
+                string fichierTxt = e.Url.ToString().Replace(".show", ".txt");
+                fichierTxt = Path.GetFileName(fichierTxt);
+                this.richTextBoxEditeur.LoadFile(appPath + "\\ExosObjet\\" + fichierTxt, RichTextBoxStreamType.PlainText);
                 this.richTextBoxEditeur.Focus();
                 // select all
                 richTextBoxEditeur.SelectAll();
@@ -837,11 +835,11 @@ namespace zenletix
             if (textLigneErr != null && textLigneErr.IndexOf("n°") != -1)
             {
                 // Error lines look like "... n°12: message". Splitting on '°' and ':' leaves the
-                // number in st[1], so "Erreur n°12: x" gives 12 and selects line index 11. The
+                // number in morceaux[1], so "Erreur n°12: x" gives 12 and selects line index 11. The
                 // text between '°' and the next ':' must parse as an integer, and that line must
                 // exist in the editor.
-                string[] st = textLigneErr.Split(new char[] { '°', ':' });
-                int numLigne = Convert.ToInt32(st[1]);
+                string[] morceaux = textLigneErr.Split(new char[] { '°', ':' });
+                int numLigne = Convert.ToInt32(morceaux[1]);
                 if (numLigne > 0)
                 {
                     // Keeps the highlighted line visible while focus stays on the list.

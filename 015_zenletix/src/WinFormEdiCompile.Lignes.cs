@@ -16,17 +16,17 @@ namespace zenletix
         {
             // SelectionStart is a zero-based character index into the whole text, counting line
             // breaks, so it serves as both the absolute position and the base for the column.
-            int curR = this.richTextBoxEditeur.SelectionStart;
-            this.numLigneActive = richTextBoxEditeur.GetLineFromCharIndex(curR);
+            int rangCar = this.richTextBoxEditeur.SelectionStart;
+            this.numLigneActive = richTextBoxEditeur.GetLineFromCharIndex(rangCar);
             this.rangCharCurrentLine = richTextBoxEditeur.GetFirstCharIndexOfCurrentLine();
             // Column is the offset from the first character of the caret's line; with the caret at
-            // index 57 and its line starting at 50, curC is 7 and the label shows "Col : 8".
-            int curC = curR - rangCharCurrentLine;
+            // index 57 and its line starting at 50, colonne is 7 and the label shows "Col : 8".
+            int colonne = rangCar - rangCharCurrentLine;
             // The labels are one-based while the RichTextBox indices are zero-based, hence the +1
             // on line, column and character.
-            this.toolStripLabelLigne.Text = "Ligne : " + Convert.ToString(richTextBoxEditeur.GetLineFromCharIndex(curR) + 1);
-            this.toolStripLabelCol.Text = "Col : " + Convert.ToString(curC + 1);
-            this.toolStripLabelChar.Text = "Car : " + Convert.ToString(curR + 1);
+            this.toolStripLabelLigne.Text = "Ligne : " + Convert.ToString(richTextBoxEditeur.GetLineFromCharIndex(rangCar) + 1);
+            this.toolStripLabelCol.Text = "Col : " + Convert.ToString(colonne + 1);
+            this.toolStripLabelChar.Text = "Car : " + Convert.ToString(rangCar + 1);
         }
 
         /// <summary>
@@ -40,14 +40,14 @@ namespace zenletix
             {
                 // Index of the character shown at the top-left corner, i.e. the first visible
                 // character.
-                int curChIdx00 = richTextBoxEditeur.GetCharIndexFromPosition(new Point(0, 0));
+                int rangPremierCarVisible = richTextBoxEditeur.GetCharIndexFromPosition(new Point(0, 0));
 
                 // Read the selection length before the selection is moved, since moving it to the
                 // top resets it.
                 int numLettreSelection = richTextBoxEditeur.SelectedText.Length;
                 // désactiver pour se positionner en haut
                 this.richTextBoxEditeur.Enabled = false;
-                richTextBoxEditeur.SelectionStart = curChIdx00;
+                richTextBoxEditeur.SelectionStart = rangPremierCarVisible;
                 richTextBoxEditeur.SelectionLength = 0;
                 richTextBoxEditeur.ScrollToCaret();
 

@@ -671,7 +671,6 @@ namespace zenletix
             bool italic, bold;
             int richTextLength, i;
             char car;
-            string ch;
 
             // An empty editor yields only the closing tags, with no header.
             richTextLength = richTextBoxEditeur.Text.Length;
@@ -817,8 +816,7 @@ namespace zenletix
                                 content += "<br>";
                                 break;
                             default:
-                                ch = car.ToString();
-                                content += ch;
+                                content += car.ToString();
                                 break;
                         }
                         couleur = this.richTextBoxEditeur.SelectionColor;
