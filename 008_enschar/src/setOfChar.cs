@@ -102,7 +102,6 @@ namespace enschar
         public static setOfChar operator *
             (setOfChar e1, setOfChar e2)
         {
-            setOfChar e;
             string strCom = "";
             // The result keeps e1's order: "aebcdgfh" * "azedyxh" gives "aedh".
             foreach (char c in e1)
@@ -110,8 +109,7 @@ namespace enschar
                 if (e2.Appartient(c))
                    strCom += c; 
             }
-            e = new setOfChar(strCom);
-            return e;
+            return new setOfChar(strCom);
         }
 
         // opérateur - de différence de deux ensembles 
