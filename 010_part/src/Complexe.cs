@@ -13,10 +13,10 @@ internal class Complexe {
         try {
             Reel = new Rationnel(x1, y1);
             Imag = new Rationnel(x2, y2);
-        } catch (rationnelException a) {
+        } catch (rationnelException e) {
             // The method that threw tells a failed reduction apart from another zero-denominator
             // error, and each case gets its own message.
-            if (a.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
+            if (e.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
             throw new complexeException("Impossible d'affecter un rationnel à dénominateur 0.");
         }
     }
@@ -40,53 +40,53 @@ internal class Complexe {
         return Freel.ToString() + " +i " + Fimag.ToString();
     }
     public static Complexe operator +(Complexe a, Complexe b) {
-        Rationnel c, d, e, f, g, h;
+        Rationnel x1, y1, x2, y2, x, y;
         try {
-            c = a.Reel;
-            d = a.Imag;
-            e = b.Reel;
-            f = b.Imag;
-            g = c + e;
-            h = d + f;
-        } catch (rationnelException i) {
-            if (i.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
+            x1 = a.Reel;
+            y1 = a.Imag;
+            x2 = b.Reel;
+            y2 = b.Imag;
+            x = x1 + x2;
+            y = y1 + y2;
+        } catch (rationnelException e) {
+            if (e.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
             throw new complexeException("Impossible d'affecter un rationnel à dénominateur 0.");
         }
-        return new Complexe(g, h);
+        return new Complexe(x, y);
     }
     public static Complexe operator -(Complexe a, Complexe b) {
-        Rationnel c, d, e, f, g, h;
+        Rationnel x1, y1, x2, y2, x, y;
         try {
-            c = a.Reel;
-            d = a.Imag;
-            e = b.Reel;
-            f = b.Imag;
-            g = c - e;
-            h = d - f;
-        } catch (rationnelException i) {
-            if (i.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
+            x1 = a.Reel;
+            y1 = a.Imag;
+            x2 = b.Reel;
+            y2 = b.Imag;
+            x = x1 - x2;
+            y = y1 - y2;
+        } catch (rationnelException e) {
+            if (e.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
             throw new complexeException("Impossible d'affecter un rationnel à dénominateur 0.");
         }
-        return new Complexe(g, h);
+        return new Complexe(x, y);
     }
     /// <summary>
-    /// (c + di)(e + fi) = (ce - df) + (cf + ed)i; with z1 = 4/5 + 2/3 i and z2 = 3/5 + 3/4 i this
-    /// gives -2/75 + 1 i.
+    /// (x1 + y1 i)(x2 + y2 i) = (x1x2 - y1y2) + (x1y2 + x2y1)i; with z1 = 4/5 + 2/3 i and
+    /// z2 = 3/5 + 3/4 i this gives -2/75 + 1 i.
     /// </summary>
     public static Complexe operator *(Complexe a, Complexe b) {
-        Rationnel c, d, e, f, g, h;
+        Rationnel x1, y1, x2, y2, x, y;
         try {
-            c = a.Reel;
-            d = a.Imag;
-            e = b.Reel;
-            f = b.Imag;
+            x1 = a.Reel;
+            y1 = a.Imag;
+            x2 = b.Reel;
+            y2 = b.Imag;
             // The operands are reduced in place as they are used, so both inputs may change.
-            g = c * e - d * f;
-            h = c * f + e * d;
-        } catch (rationnelException i) {
-            if (i.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
+            x = x1 * x2 - y1 * y2;
+            y = x1 * y2 + x2 * y1;
+        } catch (rationnelException e) {
+            if (e.TargetSite.Name == "Reduire") throw new complexeException("Un coefficient rationnel n'a pas pu être réduit (denom = 0).");
             throw new complexeException("Impossible d'affecter un rationnel à dénominateur 0.");
         }
-        return new Complexe(g, h);
+        return new Complexe(x, y);
     }
 }

@@ -6,23 +6,21 @@ internal class ProgramTest {
     /// </summary>
     private static void Main(string[] args) {
         try {
-            Complexe a = new Complexe(new Rationnel(12, 15), new Rationnel(6, 9));
-            System.Console.WriteLine("z1 = " + a.ToString());
-            Complexe b = new Complexe(new Rationnel(3, 5), new Rationnel(3, 4));
-            System.Console.WriteLine("z2 = " + b.ToString());
-            Complexe c = a + b;
-            System.Console.WriteLine("z3 = z1+z2 : " + c.ToString());
-            c = a - b;
-            System.Console.WriteLine("z3 = z1-z2 : " + c.ToString());
-            c = b - a;
-            System.Console.WriteLine("z3 = z2-z1 : " + c.ToString());
-            c = a * b;
-            System.Console.WriteLine("z3 = z1*z2 : " + c.ToString());
-        } catch (System.Exception d) {
-            System.Console.WriteLine(d.Message);
+            Complexe z1 = new Complexe(new Rationnel(12, 15), new Rationnel(6, 9));
+            System.Console.WriteLine("z1 = " + z1.ToString());
+            Complexe z2 = new Complexe(new Rationnel(3, 5), new Rationnel(3, 4));
+            System.Console.WriteLine("z2 = " + z2.ToString());
+            Complexe z3 = z1 + z2;
+            System.Console.WriteLine("z3 = z1+z2 : " + z3.ToString());
+            z3 = z1 - z2;
+            System.Console.WriteLine("z3 = z1-z2 : " + z3.ToString());
+            z3 = z2 - z1;
+            System.Console.WriteLine("z3 = z2-z1 : " + z3.ToString());
+            z3 = z1 * z2;
+            System.Console.WriteLine("z3 = z1*z2 : " + z3.ToString());
+        } catch (System.Exception e) {
+            System.Console.WriteLine(e.Message);
         }
         System.Console.ReadLine();
-    }
-    public ProgramTest() {
     }
 }

@@ -6,29 +6,29 @@ internal class Rationnel : IRatio {
     private int FNum;
     private int FDenom;
     private static int ppcm(int a, int b) {
-        int c = System.Math.Max(a, b);
-        int d = System.Math.Min(a, b);
-        int e = d;
+        int Max = System.Math.Max(a, b);
+        int Min = System.Math.Min(a, b);
+        int m = Min;
         // Tries multiples of the smaller value until one divides by the larger; for 5 and 15 this
-        // gives 15. The loop gives up after about c steps.
-        for (int f = 1; f <= c & !(e % c == 0); e = d * f) f++;
-        return e;
+        // gives 15. The loop gives up after about Max steps.
+        for (int i = 1; i <= Max & !(m % Max == 0); m = Min * i) i++;
+        return m;
     }
     private static int pgcd(int a, int b) {
-        int c;
-        int d = System.Math.Max(a, b);
-        int e = System.Math.Min(a, b);
+        int aux;
+        int Max = System.Math.Max(a, b);
+        int Min = System.Math.Min(a, b);
         try {
             do {
                 // A zero smaller argument raises DivideByZeroException here; it is swallowed and
                 // the larger value comes back, so gcd(0, 5) is 5.
-                c = d % e;
-                d = e;
-                e = c;
-            } while (c != 0);
+                aux = Max % Min;
+                Max = Min;
+                Min = aux;
+            } while (aux != 0);
         } catch (System.DivideByZeroException) {
         }
-        return d;
+        return Max;
     }
     private void Normalise() {
         // Moves any sign onto the numerator so the denominator stays positive, e.g. 3/-4 becomes
@@ -69,34 +69,34 @@ internal class Rationnel : IRatio {
     public void Reduire() {
         if (FDenom != 0) {
             // A zero numerator gives gcd equal to the denominator, so 0/7 reduces to 0/1.
-            int a = pgcd(System.Math.Abs(FNum), System.Math.Abs(FDenom));
-            FNum /= a;
-            FDenom /= a;
+            int d = pgcd(System.Math.Abs(FNum), System.Math.Abs(FDenom));
+            FNum /= d;
+            FDenom /= d;
         } else throw new rationnelException("Dénominateur nul (poursuite du calcul impossible).");
     }
     public override string ToString() {
-        return string.Concat((object)FNum.ToString(), (object)'/', (object)FDenom.ToString());
+        return string.Concat(FNum.ToString(), '/', FDenom.ToString());
     }
     public static Rationnel operator +(Rationnel a, Rationnel b) {
         a.Reduire();
         b.Reduire();
         // 4/5 + 3/5: the common denominator 5 gives 7/5; products can overflow int silently.
-        int c = ppcm(a.Denom, b.Denom);
-        int d = c / a.Denom;
-        int e = c / b.Denom;
-        int f = a.Num * d + b.Num * e;
-        int g = c;
-        return new Rationnel(f, g);
+        int m = ppcm(a.Denom, b.Denom);
+        int x = m / a.Denom;
+        int y = m / b.Denom;
+        int p = a.Num * x + b.Num * y;
+        int q = m;
+        return new Rationnel(p, q);
     }
     public static Rationnel operator -(Rationnel a, Rationnel b) {
         a.Reduire();
         b.Reduire();
-        int c = ppcm(a.Denom, b.Denom);
-        int d = c / a.Denom;
-        int e = c / b.Denom;
-        int f = a.Num * d - b.Num * e;
-        int g = c;
-        return new Rationnel(f, g);
+        int m = ppcm(a.Denom, b.Denom);
+        int x = m / a.Denom;
+        int y = m / b.Denom;
+        int p = a.Num * x - b.Num * y;
+        int q = m;
+        return new Rationnel(p, q);
     }
     public static Rationnel operator -(Rationnel a) {
         a.Reduire();
@@ -105,21 +105,21 @@ internal class Rationnel : IRatio {
     public static Rationnel operator *(Rationnel a, Rationnel b) {
         a.Reduire();
         b.Reduire();
-        int c = a.Num * b.Num;
-        int d = a.Denom * b.Denom;
-        return new Rationnel(c, d);
+        int p = a.Num * b.Num;
+        int q = a.Denom * b.Denom;
+        return new Rationnel(p, q);
     }
     /// <summary>
     /// Dividing by a zero fraction makes the new denominator 0 and the constructor throws
     /// rationnelException.
     /// </summary>
     public static Rationnel operator /(Rationnel a, Rationnel b) {
-        int c = a.Num;
-        int d = b.Denom;
+        int p = a.Num;
+        int q = b.Denom;
         a.Reduire();
         b.Reduire();
-        c = a.Num * b.Denom;
-        d = a.Denom * b.Num;
-        return new Rationnel(c, d);
+        p = a.Num * b.Denom;
+        q = a.Denom * b.Num;
+        return new Rationnel(p, q);
     }
 }
