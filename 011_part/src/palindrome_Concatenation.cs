@@ -28,28 +28,26 @@ class palindrome_Concatenation{
         {
             Console.WriteLine("Entrez une phrase :");
             string s = "esope reste ici et se repose";
-            string s1 = "", s2 = "";
-            var t0 = DateTime.Now;
-            long t2 = t0.Ticks;
+            string compresse = "", inverse = "";
+            long debut = DateTime.Now.Ticks;
             Console.WriteLine(s);
-            Console.WriteLine(t2);
+            Console.WriteLine(debut);
             for (int i = 1; i <= 100000; i++) {
-                s1 = compresser(s);
-                s2 = inverser(s1);
+                compresse = compresser(s);
+                inverse = inverser(compresse);
             };
-            DateTime t1 = DateTime.Now;
-            long t3 = t1.Ticks;
-            Console.WriteLine(t3);
+            long fin = DateTime.Now.Ticks;
+            Console.WriteLine(fin);
             // Compares the last iteration's results, which are identical each pass because the
             // input never changes.
-            if (s1 == s2) {
+            if (compresse == inverse) {
                 Console.WriteLine("phrase palindrome !");
             } else {
                 Console.WriteLine("phrase non palindrome !");
             }
             // DateTime ticks are 100 ns each, so dividing by 10_000 gives milliseconds; 25,000,000
             // ticks print as 2500 ms.
-            Console.WriteLine("temps exec  = " + (t3 - t2) / 10_000 +
+            Console.WriteLine("temps exec  = " + (fin - debut) / TimeSpan.TicksPerMillisecond +
                               " ms (pour " + 100000 + " itérations).");
             Console.ReadLine();
         }
