@@ -105,11 +105,11 @@ class GenererExpr {
 
 class Test {
    
-   public static void Main(string[] x) {
-      GenererExpr Ga = new GenererExpr();
+   public static void Main(string[] args) {
+      GenererExpr generateur = new GenererExpr();
       // i runs from 1 to 14, printing fourteen expressions.
       for(int i=1; i<15; i++)
-            Console.WriteLine(i + " : " + Ga.ExpressArithm());
+            Console.WriteLine(i + " : " + generateur.ExpressArithm());
       Console.ReadLine();
     }
 }
