@@ -132,13 +132,12 @@ class NumeroInsee
 
     static string format_Insee(string num)
     {
-        string strtmp = num;
         // Only dots and dashes are removed. Spaces or other separators stay in the string and make
         // the length check fail.
-        string[] tmp = strtmp.Split('.', '-');
+        string[] morceaux = num.Split('.', '-');
         string formatResult = "";
-        if (tmp.Length > 0)
-            foreach (string atmp in tmp) formatResult += atmp;
+        if (morceaux.Length > 0)
+            foreach (string morceau in morceaux) formatResult += morceau;
         else
             formatResult = num;
         return formatResult;
@@ -147,8 +146,8 @@ class NumeroInsee
     static void Main(string[] args)
     {
         Console.Write("Entrez votre numéro de SS : ");
-        string num_origanl = Console.ReadLine();
-        string num = format_Insee(num_origanl);
+        string num_original = Console.ReadLine();
+        string num = format_Insee(num_original);
         Console.WriteLine("Numéro d'insee formatté : " + num);
         Console.WriteLine("-------------------------------------------");
 
