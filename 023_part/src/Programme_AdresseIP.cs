@@ -86,11 +86,11 @@ class Programme_AdresseIp
     public static int ConvertStrAdresseIP(string[] Adrfinale)
     {
         int IPNumerise = 0;
-        int opp;
+        int octet;
         for (int i = 0; i < 4; i++)
         {
-            opp = Convert.ToInt32(Adrfinale[i]) << 8 * (3 - i);
-            IPNumerise = IPNumerise | opp;
+            octet = Convert.ToInt32(Adrfinale[i]) << 8 * (3 - i);
+            IPNumerise = IPNumerise | octet;
         }
         return IPNumerise;
     }
@@ -150,8 +150,7 @@ class Programme_AdresseIp
     {
         int numM = NumeroMachine(adresseIP);
         int numS = NumeroService(adresseIP);
-        string Message = "machine n° " + Convert.ToString(numM) + " du service : " + Convert.ToString(numS);
-        return Message;
+        return "machine n° " + Convert.ToString(numM) + " du service : " + Convert.ToString(numS);
     }
 
     // méthode permettant de rechercher la machine spécifié par l'ip en version string
@@ -164,14 +163,14 @@ class Programme_AdresseIp
 
     // méthode permettant de récupérer l'id de la machine 
     public static int NumeroMachine(int Adresse){
-        int mask2 = ConvertStrAdresseIP(FormatAdr("255.255.255.240"));
-        return  Adresse & (~mask2);
+        int masque = ConvertStrAdresseIP(FormatAdr("255.255.255.240"));
+        return  Adresse & (~masque);
     }
 
     // méthode permettant de récupérer l'id du service
     public static int NumeroService(int Adresse){
-        int mask2 = ConvertStrAdresseIP(FormatAdr("255.255.255.15"));
-        return  (Adresse & (~mask2)) >> 4;
+        int masque = ConvertStrAdresseIP(FormatAdr("255.255.255.15"));
+        return  (Adresse & (~masque)) >> 4;
     }
 
     // programme de test améliorée
@@ -179,7 +178,7 @@ class Programme_AdresseIp
     {
         int testadr;
         string test;
-        string[] frmT1 = null;
+        string[] adrFormee = null;
         test = ConvertNumIpStr(-1069858103);
         testadr = ConvertStrIpNum("192.59.66.201");
         Console.WriteLine("adresse str = " +test + " <=> num = " + testadr);
@@ -190,14 +189,14 @@ class Programme_AdresseIp
         Console.WriteLine("-----------------------------------------");
         String adr = "102.8.12.9";
         String s = "";
-        frmT1 = FormatAdr(adr);
+        adrFormee = FormatAdr(adr);
         Console.Write(adr + " formattée = ");
-        foreach (string unite in frmT1) s = s + unite + ".";
+        foreach (string unite in adrFormee) s = s + unite + ".";
         // on passe le retour de la chaine et on retire le point à la fin par défaut
         s = s.TrimEnd('.');
         Console.WriteLine(s);
         // ici on retransforme l'adresse IP pour comparaison
-        s = DeFormatAdr(frmT1);
+        s = DeFormatAdr(adrFormee);
         Console.WriteLine(" La même adresse une fois déformattée = " + s);
         Console.ReadLine();
     }
