@@ -105,9 +105,7 @@ namespace zenletix
             	throw new complexeException("Impossible d'affecter un rationnel à dénominateur 0.");
             }
 
-            Complexe c = new Complexe(x, y);
-
-            return c;
+            return new Complexe(x, y);
         }
 
         public static Complexe operator -(Complexe a, Complexe b)
@@ -132,9 +130,7 @@ namespace zenletix
             	throw new complexeException("Impossible d'affecter un rationnel à dénominateur 0.");
             }
 
-            Complexe c = new Complexe(x, y);
-
-            return c;
+            return new Complexe(x, y);
         }
 
         public static Complexe operator *(Complexe a, Complexe b)
@@ -162,9 +158,7 @@ namespace zenletix
             }
 
             // Built outside the try, once both parts have been worked out.
-            Complexe c = new Complexe(x, y);
-
-            return c;
+            return new Complexe(x, y);
 		}            
     }
 }
