@@ -71,7 +71,7 @@ internal class Complexe {
     }
     /// <summary>
     /// (x1 + y1 i)(x2 + y2 i) = (x1x2 - y1y2) + (x1y2 + x2y1)i; with z1 = 4/5 + 2/3 i and
-    /// z2 = 3/5 + 3/4 i this gives -2/75 + 1 i.
+    /// z2 = 3/5 + 3/4 i this gives -1/50 + 1 i.
     /// </summary>
     public static Complexe operator *(Complexe a, Complexe b) {
         Rationnel x1, y1, x2, y2, x, y;
