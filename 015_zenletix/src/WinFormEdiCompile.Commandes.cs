@@ -33,8 +33,8 @@ namespace zenletix
 
 		private void Init_IHM()
 		{
-			// The Tag must hold a boxed float, not a double. Lines 28 and 706 unbox it with
-			// (float), and that cast throws on any other boxed type.
+			// The Tag must hold a boxed float, not a double. setAfterLoad and
+			// newToolStripButton_Click unbox it with (float), and that cast throws on any other boxed type.
 			toolStriplabelZoom.Tag=(float)1;
 			splitContainerNum.Panel1Collapsed=true;
 			ActiverButtons(false);
@@ -246,7 +246,7 @@ namespace zenletix
 			float xLigne=0;
 			string texteLigne=null;
 			// The editor is disabled while this page is drawn, because the loop moves its
-			// selection. Line 255 re-enables it.
+			// selection. The end of this handler re-enables it.
 			richTextBoxEditeur.Enabled=false;
 
 			//********** bloc de comptage et comptage primaire du nombre de pages **************
@@ -258,8 +258,8 @@ namespace zenletix
 			
 			int debIndex=comptPage*nbreLignesPage;
 			int finIndex=debIndex+nbreLignesPage;
-			// This is the number of lines left from debIndex. Min on line 238 uses it to shorten
-			// the last page, so 130 lines gives 130 - 124 = 6 lines on page 2.
+			// This is the number of lines left from debIndex. The loop's Min uses it to shorten the
+			// last page, so 130 lines gives 130 - 124 = 6 lines on page 2.
 			int nbLignesRestantes=richTextBoxEditeur.Lines.Length-debIndex; 
 			
 			//*********** impression d'une seule page de nbreLignesPage lignes ****************
@@ -869,7 +869,7 @@ namespace zenletix
 
 		public void toolStripButtonIndent_Click(object sender, System.EventArgs e)
 		{
-			// The saved states are taken before anything is disabled, so restaure on line 788
+			// The saved states are taken before anything is disabled, so restaure, once indented,
 			// brings back exactly the earlier enabling.
 			bool[] stateControls=new bool[toolStripCommand.Items.Count];
 			//disable other commands
@@ -892,8 +892,8 @@ namespace zenletix
 			// restore backcolor			
 			toolStripButtonIndent.BackColor=BackColorBUP;
 			richTextBoxEditeur.SelectionStart=0;
-			// Everything is selected to clear any block background before recolouring. Lines
-			// 795-796 then collapse the selection to the start.
+			// Everything is selected to clear any block background before recolouring. The two
+			// lines after coloriserTout then collapse the selection to the start.
 			richTextBoxEditeur.SelectionLength=richTextBoxEditeur.Text.Length;
 			richTextBoxEditeur.SelectionBackColor=richTextBoxEditeur.BackColor;
 			coloriserTout();
