@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,6 +11,9 @@ public class TestsGC
     static Form Ouvrir()
     {
         Form f = (Form)Outils.Creer("GC", "zenletix.FormSimulGC");
+        // Tirage à graine fixe : au hasard, une suite de gros objets remplit parfois leur génération,
+        // et la boîte modale d'OutOfMemoryException bloque alors le test.
+        f.GetType().GetField("alea", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, new Random(16));
         f.Show();
         return f;
     }
