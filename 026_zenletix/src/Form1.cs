@@ -396,7 +396,7 @@ namespace zenletix
                 tx = source.Location.X ;
                 source.Location = Ptrou ;
                 Ptrou = new Point(tx, ty) ;
-                if(Sonok) MessageBeep((uint)0) ;
+                if(Sonok) MessageBeep(0) ;
             }
         }
 
